@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+namespace Dorlalix.P5.Interop.Report
+{
+    #region IUiPrxDataIslandCancelEventArgs
+    /// <summary>
+    /// Интерфейс аргументов события, связанного с обработкой источника данных, с возможностью отмены
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44F66-23ED-4036-9FF0-064D455EFE48")]
+    [TypeLibType((short)4160)]
+    public interface IUiPrxDataIslandCancelEventArgs : IUiPrxDataIslandEventArgs
+    {
+        /// <summary>
+        /// Первоначальная инициализация объекта
+        /// </summary>
+        /// <param name="UiRep">
+        /// Отчет, пользовательский интерфейс
+        /// </param>
+        /// <param name="DataIsland">
+        /// Источник данных
+        /// </param>
+        [DispId(-500)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void CreateArgs([In][MarshalAs(UnmanagedType.Interface)] UiReport UiRep, [In][MarshalAs(UnmanagedType.Interface)] IPrxDataIsland DataIsland);
+
+        /// <summary>
+        /// Первоначальная инициализация объекта
+        /// </summary>
+        /// <param name="UiRep">
+        /// Отчет, пользовательский интерфейс
+        /// </param>
+        /// <param name="DataIsland">
+        /// Источник данных
+        /// </param>
+        /// <param name="Cancel">
+        /// Отменить действие события
+        /// </param>
+        [DispId(-6)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Create([In][MarshalAs(UnmanagedType.Interface)] UiReport UiRep, [In][MarshalAs(UnmanagedType.Interface)] IPrxDataIsland DataIsland, [In] bool Cancel);
+    }
+    #endregion IUiPrxDataIslandCancelEventArgs
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+namespace Dorlalix.P5.Interop.Report
+{
+    #region IUiPrxSheetEventArgs
+    /// <summary>
+    /// Интерфейс аргументов события, связанного с стилем страницы
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44F63-23ED-4036-9FF0-064D455EFE48")]
+    [TypeLibType((short)4160)]
+    public interface IUiPrxSheetEventArgs : IUiReportBaseEventArgs
+    {
+        /// <summary>
+        /// Первоначальная инициализация объекта
+        /// </summary>
+        /// <param name="UiRep">
+        /// Отчет, пользовательский интерфейс
+        /// </param>
+        /// <param name="Sheet">
+        /// Страница
+        /// </param>
+        [DispId(-500)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void CreateArgs([In][MarshalAs(UnmanagedType.Interface)] UiReport UiRep, [In][MarshalAs(UnmanagedType.Interface)] IPrxSheet Sheet);
+    }
+    #endregion IUiPrxSheetEventArgs
+}

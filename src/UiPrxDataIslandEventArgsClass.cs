@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+using Dorlalix.P5.Interop;
+using Dorlalix.P5.Interop.Drawing;
+using Dorlalix.P5.Interop.Foreio;
+using Dorlalix.P5.Interop.Forms;
+using Dorlalix.P5.Interop.Matrix;
+using Dorlalix.P5.Interop.MsXml2;
+using Dorlalix.P5.Interop.Report;
+using IServiceProvider = Dorlalix.P5.Interop.Forms.IServiceProvider;
+
+namespace Dorlalix.P5.Interop.Report
+{
+	/// <summary>
+	/// COM coclass wrapper for a non-cancellable data-island event; bodies come from the runtime,
+	/// so signatures must match the COM interface.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	[Guid("ACE44F53-23ED-4036-9FF0-064D455EFE48")]
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class UiPrxDataIslandEventArgsClass : IUiPrxDataIslandEventArgs, UiPrxDataIslandEventArgs
+	{
+		/// <summary>
+		/// Late-bound callers reach this through DispId -500, so the number must not change.
+		/// </summary>
+		[DispId(-500)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void CreateArgs([In][MarshalAs(UnmanagedType.Interface)] UiReport UiRep, [In][MarshalAs(UnmanagedType.Interface)] IPrxDataIsland DataIsland);
+
+		
+	}
+
+}

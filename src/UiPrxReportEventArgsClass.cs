@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+using Dorlalix.P5.Interop;
+using Dorlalix.P5.Interop.Drawing;
+using Dorlalix.P5.Interop.Foreio;
+using Dorlalix.P5.Interop.Forms;
+using Dorlalix.P5.Interop.Matrix;
+using Dorlalix.P5.Interop.MsXml2;
+using Dorlalix.P5.Interop.Report;
+using IServiceProvider = Dorlalix.P5.Interop.Forms.IServiceProvider;
+
+namespace Dorlalix.P5.Interop.Report
+{
+	/// <summary>
+	/// COM coclass wrapper for a non-cancellable report event; the runtime implements every member
+	/// through COM.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	[Guid("ACE44FC4-23ED-4036-9FF0-064D455EFE48")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public class UiPrxReportEventArgsClass : IUiPrxReportEventArgs, UiPrxReportEventArgs
+	{
+		/// <summary>
+		/// DispId -500 is fixed for late-bound dispatch.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(-500)]
+		public virtual extern void CreateArgs([In][MarshalAs(UnmanagedType.Interface)] UiReport UiRep, [In][MarshalAs(UnmanagedType.Interface)] IPrxReport Report);
+	}
+
+}

@@ -1,0 +1,28 @@
+using System;
+
+using Dorlalix.P5.Interop;
+using Dorlalix.P5.Interop.Drawing;
+using Dorlalix.P5.Interop.Foreio;
+using Dorlalix.P5.Interop.Forms;
+using Dorlalix.P5.Interop.Matrix;
+using Dorlalix.P5.Interop.MsXml2;
+using Dorlalix.P5.Interop.Report;
+using IServiceProvider = Dorlalix.P5.Interop.Forms.IServiceProvider;
+
+namespace Dorlalix.P5.Interop.Report
+{
+	/// <summary>
+	/// Values are implicit 0 to 5, and COM passes them as integers, so members must not be
+	/// reordered.
+	/// </summary>
+	public enum tagLayoutFormulaTermType
+	{
+		layfortertypNone,
+		layfortertypValue,
+		layfortertypNode,
+		layfortertypElement,
+		layfortertypOverallTotal,
+		layfortertypSubTotal
+	}
+
+}

@@ -1,0 +1,27 @@
+using System;
+
+using Dorlalix.P5.Interop;
+using Dorlalix.P5.Interop.Drawing;
+using Dorlalix.P5.Interop.Foreio;
+using Dorlalix.P5.Interop.Forms;
+using Dorlalix.P5.Interop.Matrix;
+using Dorlalix.P5.Interop.MsXml2;
+using Dorlalix.P5.Interop.Report;
+using IServiceProvider = Dorlalix.P5.Interop.Forms.IServiceProvider;
+
+namespace Dorlalix.P5.Interop.Report
+{
+	/// <summary>
+	/// Implicit values 0 to 5; reordering would change what COM receives.
+	/// </summary>
+	public enum tagPrxAdjustMode
+	{
+		pamDefault,
+		pamColumnsThenRows,
+		pamRowsThenColumns,
+		pamNone,
+		pamColumns,
+		pamRows
+	}
+
+}

@@ -1,0 +1,26 @@
+using System;
+
+using Dorlalix.P5.Interop;
+using Dorlalix.P5.Interop.Drawing;
+using Dorlalix.P5.Interop.Foreio;
+using Dorlalix.P5.Interop.Forms;
+using Dorlalix.P5.Interop.Matrix;
+using Dorlalix.P5.Interop.MsXml2;
+using Dorlalix.P5.Interop.Report;
+using IServiceProvider = Dorlalix.P5.Interop.Forms.IServiceProvider;
+
+namespace Dorlalix.P5.Interop.Report
+{
+	/// <summary>
+	/// pfecNone is 0; the values are fixed by order for COM.
+	/// </summary>
+	public enum tagPrxFlashExportCondition
+	{
+		pfecNone,
+		pfecTimeout,
+		pfecFrame,
+		pfecFSCommand,
+		pfecCustom
+	}
+
+}

@@ -1,0 +1,25 @@
+using System;
+
+using Dorlalix.P5.Interop;
+using Dorlalix.P5.Interop.Drawing;
+using Dorlalix.P5.Interop.Foreio;
+using Dorlalix.P5.Interop.Forms;
+using Dorlalix.P5.Interop.Matrix;
+using Dorlalix.P5.Interop.MsXml2;
+using Dorlalix.P5.Interop.Report;
+using IServiceProvider = Dorlalix.P5.Interop.Forms.IServiceProvider;
+
+namespace Dorlalix.P5.Interop.Report
+{
+	/// <summary>
+	/// pmsNone is 0; values 0 to 3 are fixed by order.
+	/// </summary>
+	public enum tagPrxMapScale
+	{
+		pmsNone,
+		pmsColor,
+		pmsNumeric,
+		pmsFill
+	}
+
+}
