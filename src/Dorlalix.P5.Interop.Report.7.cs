@@ -97,9 +97,12 @@ namespace Dorlalix.P5.Interop.Report
         /// The return is marshalled as a COM interface. Releasing it is left to the runtime
         /// wrapper's lifetime.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.Interface)]
-        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern GxImage get_Image();
+        public virtual extern GxImage Image
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
         /// <summary>
         /// Public counterpart of the explicit IChart.SaveToStream. It uses the same stream
         /// marshaler as Save, but without the IUnknown argument.

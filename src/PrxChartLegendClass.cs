@@ -222,10 +222,13 @@ public class PrxChartLegendClass : IPrxChartLegend, PrxChartLegend, Dorlalix.P5.
   [SpecialName]
   public extern virtual void set_Modified([In] bool Result);
 
-  [MethodImpl(MethodImplOptions.InternalCall)]
-  [SpecialName]
-  [return: MarshalAs(UnmanagedType.Interface)]
-  public extern virtual GxImage get_Image();
+  public extern virtual GxImage Image
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    get;
+  }
 
   [MethodImpl(MethodImplOptions.InternalCall)]
   public extern virtual void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);

@@ -70,9 +70,12 @@ namespace Dorlalix.P5.Interop.Report {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_Modified([System.Runtime.InteropServices.In()] bool Result);
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern Dorlalix.P5.Interop.Drawing.GxImage get_Image();
+        public virtual extern Dorlalix.P5.Interop.Drawing.GxImage Image
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         /// <summary>
         /// Unlike Save, this takes only the stream and no IUnknown context.

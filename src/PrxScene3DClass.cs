@@ -56,9 +56,12 @@ public class PrxScene3DClass : IPrxScene3D, PrxScene3D, Dorlalix.P5.Interop.Tab.
     public virtual extern bool get_Modified();
     [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
     public virtual extern void set_Modified([In] bool Result);
-    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-    [return: MarshalAs(UnmanagedType.Interface)]
-    public virtual extern Dorlalix.P5.Interop.Drawing.GxImage get_Image();
+    public virtual extern Dorlalix.P5.Interop.Drawing.GxImage Image
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+    }
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream);
     [MethodImpl(MethodImplOptions.InternalCall), SpecialName]

@@ -79,10 +79,13 @@ namespace Dorlalix.P5.Interop.Report
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         public virtual extern void set_Modified([In] bool Result);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern GxImage get_Image();
+        public virtual extern GxImage Image
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
         [MethodImpl(MethodImplOptions.InternalCall)]

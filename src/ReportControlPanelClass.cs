@@ -274,4 +274,106 @@ public class ReportControlPanelClass : IReportControlPanel, ReportControlPanel, 
 	[DispId(268)]
 	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnEnter(IReportControlPanelEvents_OnEnterEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnEnter(IReportControlPanelEvents_OnEnterEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnExit(IReportControlPanelEvents_OnExitEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnExit(IReportControlPanelEvents_OnExitEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyDown(IReportControlPanelEvents_OnKeyDownEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyDown(IReportControlPanelEvents_OnKeyDownEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyPress(IReportControlPanelEvents_OnKeyPressEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyPress(IReportControlPanelEvents_OnKeyPressEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyUp(IReportControlPanelEvents_OnKeyUpEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyUp(IReportControlPanelEvents_OnKeyUpEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseWheel(IReportControlPanelEvents_OnMouseWheelEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseWheel(IReportControlPanelEvents_OnMouseWheelEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnClick(IReportControlPanelEvents_OnClickEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnClick(IReportControlPanelEvents_OnClickEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDblClick(IReportControlPanelEvents_OnDblClickEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDblClick(IReportControlPanelEvents_OnDblClickEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseDown(IReportControlPanelEvents_OnMouseDownEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseDown(IReportControlPanelEvents_OnMouseDownEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseUp(IReportControlPanelEvents_OnMouseUpEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseUp(IReportControlPanelEvents_OnMouseUpEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnMouseMove(IReportControlPanelEvents_OnMouseMoveEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnMouseMove(IReportControlPanelEvents_OnMouseMoveEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragDrop(IReportControlPanelEvents_OnDragDropEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragDrop(IReportControlPanelEvents_OnDragDropEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragEnter(IReportControlPanelEvents_OnDragEnterEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragEnter(IReportControlPanelEvents_OnDragEnterEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragLeave(IReportControlPanelEvents_OnDragLeaveEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragLeave(IReportControlPanelEvents_OnDragLeaveEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnDragOver(IReportControlPanelEvents_OnDragOverEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnDragOver(IReportControlPanelEvents_OnDragOverEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnBeginDrag(IReportControlPanelEvents_OnBeginDragEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnBeginDrag(IReportControlPanelEvents_OnBeginDragEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_OnKeyPreview(IReportControlPanelEvents_OnKeyPreviewEventHandler pValue);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_OnKeyPreview(IReportControlPanelEvents_OnKeyPreviewEventHandler pValue);
 }

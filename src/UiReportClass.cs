@@ -181,6 +181,144 @@ namespace Dorlalix.P5.Interop.Report
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(303)]
 		public virtual extern void ClearDefault();
-	}
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeforeExecuteReport(IUiReportEvents_OnBeforeExecuteReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeforeExecuteReport(IUiReportEvents_OnBeforeExecuteReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnAfterExecuteReport(IUiReportEvents_OnAfterExecuteReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnAfterExecuteReport(IUiReportEvents_OnAfterExecuteReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeforeRecalcSheet(IUiReportEvents_OnBeforeRecalcSheetEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeforeRecalcSheet(IUiReportEvents_OnBeforeRecalcSheetEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnAfterRecalcSheet(IUiReportEvents_OnAfterRecalcSheetEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnAfterRecalcSheet(IUiReportEvents_OnAfterRecalcSheetEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeforeExecuteDataIsland(IUiReportEvents_OnBeforeExecuteDataIslandEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeforeExecuteDataIsland(IUiReportEvents_OnBeforeExecuteDataIslandEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnAfterExecuteDataIsland(IUiReportEvents_OnAfterExecuteDataIslandEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnAfterExecuteDataIsland(IUiReportEvents_OnAfterExecuteDataIslandEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeforeTransferData(IUiReportEvents_OnBeforeTransferDataEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeforeTransferData(IUiReportEvents_OnBeforeTransferDataEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnAfterTransferData(IUiReportEvents_OnAfterTransferDataEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnAfterTransferData(IUiReportEvents_OnAfterTransferDataEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnChangeControlValue(IUiReportEvents_OnChangeControlValueEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnChangeControlValue(IUiReportEvents_OnChangeControlValueEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeforeActivateSheet(IUiReportEvents_OnBeforeActivateSheetEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeforeActivateSheet(IUiReportEvents_OnBeforeActivateSheetEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnAfterActivateSheet(IUiReportEvents_OnAfterActivateSheetEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnAfterActivateSheet(IUiReportEvents_OnAfterActivateSheetEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeforePrintReport(IUiReportEvents_OnBeforePrintReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeforePrintReport(IUiReportEvents_OnBeforePrintReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnAfterPrintReport(IUiReportEvents_OnAfterPrintReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnAfterPrintReport(IUiReportEvents_OnAfterPrintReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeforeExportReport(IUiReportEvents_OnBeforeExportReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeforeExportReport(IUiReportEvents_OnBeforeExportReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeforeExportPrintReport(IUiReportEvents_OnBeforeExportPrintReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeforeExportPrintReport(IUiReportEvents_OnBeforeExportPrintReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnAfterExportReport(IUiReportEvents_OnAfterExportReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnAfterExportReport(IUiReportEvents_OnAfterExportReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeforeExecuteTableIsland(IUiReportEvents_OnBeforeExecuteTableIslandEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeforeExecuteTableIsland(IUiReportEvents_OnBeforeExecuteTableIslandEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnAfterExecuteTableIsland(IUiReportEvents_OnAfterExecuteTableIslandEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnAfterExecuteTableIsland(IUiReportEvents_OnAfterExecuteTableIslandEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeforeTransferDataSheet(IUiReportEvents_OnBeforeTransferDataSheetEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeforeTransferDataSheet(IUiReportEvents_OnBeforeTransferDataSheetEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnAfterTransferDataSheet(IUiReportEvents_OnAfterTransferDataSheetEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnAfterTransferDataSheet(IUiReportEvents_OnAfterTransferDataSheetEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeforeTransferDataDataIsland(IUiReportEvents_OnBeforeTransferDataDataIslandEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeforeTransferDataDataIsland(IUiReportEvents_OnBeforeTransferDataDataIslandEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnAfterTransferDataDataIsland(IUiReportEvents_OnAfterTransferDataDataIslandEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnAfterTransferDataDataIsland(IUiReportEvents_OnAfterTransferDataDataIslandEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_OnBeforeSaveReport(IUiReportEvents_OnBeforeSaveReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_OnBeforeSaveReport(IUiReportEvents_OnBeforeSaveReportEventHandler handler);
+}
 
 }

@@ -1,0 +1,61 @@
+using System.Runtime.InteropServices;
+
+namespace Dorlalix.P5.Interop.Report
+{
+	/// <summary>
+	/// How .NET code subscribes to the report component's IUiReportEvents. The runtime serves it on
+	/// the COM object through IUiReportEvents_EventProvider, which gives every handler a sink of its own.
+	/// </summary>
+	[ComEventInterface(typeof(IUiReportEvents), typeof(IUiReportEvents_EventProvider))]
+	[ComVisible(false)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface IUiReportEvents_Event
+	{
+		void add_OnBeforeExecuteReport(IUiReportEvents_OnBeforeExecuteReportEventHandler handler);
+		void remove_OnBeforeExecuteReport(IUiReportEvents_OnBeforeExecuteReportEventHandler handler);
+		void add_OnAfterExecuteReport(IUiReportEvents_OnAfterExecuteReportEventHandler handler);
+		void remove_OnAfterExecuteReport(IUiReportEvents_OnAfterExecuteReportEventHandler handler);
+		void add_OnBeforeRecalcSheet(IUiReportEvents_OnBeforeRecalcSheetEventHandler handler);
+		void remove_OnBeforeRecalcSheet(IUiReportEvents_OnBeforeRecalcSheetEventHandler handler);
+		void add_OnAfterRecalcSheet(IUiReportEvents_OnAfterRecalcSheetEventHandler handler);
+		void remove_OnAfterRecalcSheet(IUiReportEvents_OnAfterRecalcSheetEventHandler handler);
+		void add_OnBeforeExecuteDataIsland(IUiReportEvents_OnBeforeExecuteDataIslandEventHandler handler);
+		void remove_OnBeforeExecuteDataIsland(IUiReportEvents_OnBeforeExecuteDataIslandEventHandler handler);
+		void add_OnAfterExecuteDataIsland(IUiReportEvents_OnAfterExecuteDataIslandEventHandler handler);
+		void remove_OnAfterExecuteDataIsland(IUiReportEvents_OnAfterExecuteDataIslandEventHandler handler);
+		void add_OnBeforeTransferData(IUiReportEvents_OnBeforeTransferDataEventHandler handler);
+		void remove_OnBeforeTransferData(IUiReportEvents_OnBeforeTransferDataEventHandler handler);
+		void add_OnAfterTransferData(IUiReportEvents_OnAfterTransferDataEventHandler handler);
+		void remove_OnAfterTransferData(IUiReportEvents_OnAfterTransferDataEventHandler handler);
+		void add_OnChangeControlValue(IUiReportEvents_OnChangeControlValueEventHandler handler);
+		void remove_OnChangeControlValue(IUiReportEvents_OnChangeControlValueEventHandler handler);
+		void add_OnBeforeActivateSheet(IUiReportEvents_OnBeforeActivateSheetEventHandler handler);
+		void remove_OnBeforeActivateSheet(IUiReportEvents_OnBeforeActivateSheetEventHandler handler);
+		void add_OnAfterActivateSheet(IUiReportEvents_OnAfterActivateSheetEventHandler handler);
+		void remove_OnAfterActivateSheet(IUiReportEvents_OnAfterActivateSheetEventHandler handler);
+		void add_OnBeforePrintReport(IUiReportEvents_OnBeforePrintReportEventHandler handler);
+		void remove_OnBeforePrintReport(IUiReportEvents_OnBeforePrintReportEventHandler handler);
+		void add_OnAfterPrintReport(IUiReportEvents_OnAfterPrintReportEventHandler handler);
+		void remove_OnAfterPrintReport(IUiReportEvents_OnAfterPrintReportEventHandler handler);
+		void add_OnBeforeExportReport(IUiReportEvents_OnBeforeExportReportEventHandler handler);
+		void remove_OnBeforeExportReport(IUiReportEvents_OnBeforeExportReportEventHandler handler);
+		void add_OnBeforeExportPrintReport(IUiReportEvents_OnBeforeExportPrintReportEventHandler handler);
+		void remove_OnBeforeExportPrintReport(IUiReportEvents_OnBeforeExportPrintReportEventHandler handler);
+		void add_OnAfterExportReport(IUiReportEvents_OnAfterExportReportEventHandler handler);
+		void remove_OnAfterExportReport(IUiReportEvents_OnAfterExportReportEventHandler handler);
+		void add_OnBeforeExecuteTableIsland(IUiReportEvents_OnBeforeExecuteTableIslandEventHandler handler);
+		void remove_OnBeforeExecuteTableIsland(IUiReportEvents_OnBeforeExecuteTableIslandEventHandler handler);
+		void add_OnAfterExecuteTableIsland(IUiReportEvents_OnAfterExecuteTableIslandEventHandler handler);
+		void remove_OnAfterExecuteTableIsland(IUiReportEvents_OnAfterExecuteTableIslandEventHandler handler);
+		void add_OnBeforeTransferDataSheet(IUiReportEvents_OnBeforeTransferDataSheetEventHandler handler);
+		void remove_OnBeforeTransferDataSheet(IUiReportEvents_OnBeforeTransferDataSheetEventHandler handler);
+		void add_OnAfterTransferDataSheet(IUiReportEvents_OnAfterTransferDataSheetEventHandler handler);
+		void remove_OnAfterTransferDataSheet(IUiReportEvents_OnAfterTransferDataSheetEventHandler handler);
+		void add_OnBeforeTransferDataDataIsland(IUiReportEvents_OnBeforeTransferDataDataIslandEventHandler handler);
+		void remove_OnBeforeTransferDataDataIsland(IUiReportEvents_OnBeforeTransferDataDataIslandEventHandler handler);
+		void add_OnAfterTransferDataDataIsland(IUiReportEvents_OnAfterTransferDataDataIslandEventHandler handler);
+		void remove_OnAfterTransferDataDataIsland(IUiReportEvents_OnAfterTransferDataDataIslandEventHandler handler);
+		void add_OnBeforeSaveReport(IUiReportEvents_OnBeforeSaveReportEventHandler handler);
+		void remove_OnBeforeSaveReport(IUiReportEvents_OnBeforeSaveReportEventHandler handler);
+	}
+}
