@@ -43,15 +43,16 @@ namespace Dorlalix.P5.Interop.Platform
 		}
 
 		/// <summary>
-		/// Calls the event method on every advised sink in the order they were advised. What a sink
-		/// writes through a ref argument is left in args, where the next sink and the caller see it;
-		/// the sinks' return values come back in the same order.
+		/// Calls the event method on every sink advised when it starts, in the order they were
+		/// advised; a handler may advise or unadvise meanwhile. What a sink writes through a ref
+		/// argument is left in args, where the next sink and the caller see it; the sinks' return
+		/// values come back in the same order.
 		/// </summary>
 		public object[] Raise(string eventName, params object[] args)
 		{
 			MethodInfo method = m_EventsInterface.GetMethod(eventName);
 			List<object> results = new List<object>();
-			foreach (object sink in m_Sinks.Values)
+			foreach (object sink in new List<object>(m_Sinks.Values))
 				results.Add(method.Invoke(sink, args));
 			return results.ToArray();
 		}

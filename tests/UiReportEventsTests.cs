@@ -106,6 +106,23 @@ public class UiReportEventsTests : IDisposable
 	}
 
 	[Fact]
+	public void AHandlerCanRemoveItselfWhileItsEventIsRaised()
+	{
+		IUiReportEvents_OnBeforeExecuteReportEventHandler once = null;
+		once = (s, a) =>
+		{
+			received.Add("once");
+			events.remove_OnBeforeExecuteReport(once);
+		};
+		events.add_OnBeforeExecuteReport(once);
+		events.add_OnBeforeExecuteReport(Before);
+
+		RaiseBefore();
+		RaiseBefore();
+		Assert.Equal(new[] { "once", "before", "before" }, received);
+	}
+
+	[Fact]
 	public void RemovingAHandlerThatWasNotAddedChangesNothing()
 	{
 		events.remove_OnBeforeExecuteReport(Before);
