@@ -1,345 +1,537 @@
-using System;
-using System.IO;
-using System.Collections;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-
-using stdole;
-using Dorlalix.P5.Interop.Metabase;
-using Dorlalix.P5.Interop.Forms;
-
-using Dorlalix.P5.Interop.Marshalers;
-using Dorlalix.P5.Interop.ForeIO;
-using Dorlalix.P5.Interop.MsXml2;
-using Dorlalix.P5.Interop.Db;
-using Dorlalix.P5.Interop.KeFore;
-using Dorlalix.P5.Interop.Fore;
-using Dorlalix.P5.Interop.Matrix;
-using Dorlalix.P5.Interop.Drawing;
-using Dorlalix.P5.Interop.Map;
-using Dorlalix.P5.Interop.Chart;
-using Dorlalix.P5.Interop.Tab;
-using Dorlalix.P5.Interop.Cubes;
-using Dorlalix.P5.Interop.Dimensions;
-using Dorlalix.P5.Interop.Andy;
-using Dorlalix.P5.Interop.ForeSystem;
-using Dorlalix.P5.Interop.Dal;
+#pragma warning disable 1591
 
 namespace Dorlalix.P5.Interop.Report
 {
-/// <summary>
-/// Dual dispatchable interface; callers can bind either early through the vtable or late through
-/// IDispatch using the DISPIDs given here.
-/// </summary>
-[
- ComImport, Guid("ACE44FB0-23ED-4036-9FF0-064D455EFE48"),
- TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)
-]
-public interface IPrxChart
-{
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	using System;
+	
+	
 	/// <summary>
-	/// The index is passed through to the native chart unchanged.
+	/// The CLR binds ComImport members to vtable slots by their order of declaration, not by
+	/// DispId. Adding, removing or reordering any member here shifts every later slot and calls the
+	/// wrong native method. Flags 4160 mark the interface as dual and dispatchable, so it can also
+	/// be called late-bound through the DispIds.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall), DispId(112)]
-	void DoSerieClick([In] int SerieIndex);
-
-	/// <summary>
-	/// BeginUpdate and EndUpdate are declared as a pair; calls to them are meant to be matched.
-	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(137)]
-	void BeginUpdate();
-
-	[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(138)]
-	void EndUpdate();
-
-}
-
-[
- ComImport, Guid("ACE44FEB-23ED-4036-9FF0-064D455EFE48"),
- TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)
-]
-public interface IPrxChartDataAdapter : IPrxDataAdapter
-{
-	/// <summary>
-	/// Redeclared with "new" because a COM interface that inherits another has to list every
-	/// inherited member again in vtable order; removing or reordering these breaks calls through
-	/// the derived interface.
-	/// </summary>
-	[DispId(50)]
-	[ComAliasName("Dorlalix.P5.Interop.Report.PrxDataAdapterConsumer")]
-	new PrxDataAdapterConsumer Consumer { [MethodImpl(MethodImplOptions.InternalCall), DispId(50)][return: ComAliasName("Dorlalix.P5.Interop.Report.PrxDataAdapterConsumer")] get; }
-
-	/// <summary>
-	/// The custom marshaler wraps the managed Stream for the native side; its type name is resolved
-	/// at call time, so the assembly identity in this string has to match the marshaler assembly
-	/// that gets loaded.
-	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(51)]
-	new void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Value);
-
-	[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(52)]
-	new void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Value);
-
-	[DispId(54)]
-	new IPrxSlice Slice { [MethodImpl(MethodImplOptions.InternalCall), DispId(54)][return: MarshalAs(UnmanagedType.Interface)] get; }
-
-	/// <summary>
-	/// Gives the events sink to the adapter and returns a bool result; the sink must implement
-	/// IPrxDataAdapterEvents as declared below.
-	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(56)]
-	new bool EventsConnected([In, MarshalAs(UnmanagedType.Interface)] IPrxDataAdapterEvents Value);
-
-	/// <summary>
-	/// DISPID 10 is reused here and in the base members of other interfaces; DISPIDs only need to
-	/// be unique within one interface, so it does not clash.
-	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(10)]
-	[return: MarshalAs(UnmanagedType.BStr)]
-	string GetPointSerieO([In] int Options, [In] int Index);
-}
-
-[
- ComImport, Guid("ACE44FC8-23ED-4036-9FF0-064D455EFE48"),
- TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)
-]
-public interface IPrxControl : Dorlalix.P5.Interop.Metabase.INamedEntity
-{
-	[DispId(10)]
-	[ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]
-	uint Key { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)][return: ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] get; }
-
-	/// <summary>
-	/// Id and Name share the property pattern where one DISPID serves both the getter and the
-	/// setter.
-	/// </summary>
-	[DispId(11)]
-	string Id { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] set; }
-
-	[DispId(12)]
-	string Name { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
-
-	[DispId(200)]
-	IPrxSheet Sheet { [MethodImpl(MethodImplOptions.InternalCall), DispId(200)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(200)] set; }
-
-	[DispId(201)]
-	IPrxSliceDimension Dimension { [MethodImpl(MethodImplOptions.InternalCall), DispId(201)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(201)] set; }
-
-	/// <summary>
-	/// Marshalled as a VARIANT, so any automation-compatible value can be stored here.
-	/// </summary>
-	[DispId(202)]
-	object Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(202)][return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(202)] set; }
-
-	[DispId(203)]
-	string Binding { [MethodImpl(MethodImplOptions.InternalCall), DispId(203)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(203)] set; }
-
-	[DispId(204)]
-	Dorlalix.P5.Interop.Metabase.IMetabaseObjectParam ControlledBy
-							{ [MethodImpl(MethodImplOptions.InternalCall), DispId(204)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(204)] set; }
-
-	[DispId(205)]
-	bool AutoRecalc { [MethodImpl(MethodImplOptions.InternalCall), DispId(205)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(205)] set; }
-
-	[MethodImpl(MethodImplOptions.InternalCall), DispId(206)]
-	void Recreate();
-
-	[DispId(208)]
-	int Width { [MethodImpl(MethodImplOptions.InternalCall), DispId(208)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(208)] set; }
-
-	/// <summary>
-	/// Context is optional; when it is null the default parameter value passes a null interface
-	/// pointer. The method returns a recalc context that can be passed to a later call.
-	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall), DispId(210)]
-	[return: MarshalAs(UnmanagedType.Interface)]
-	IPrxReportRecalcContext SetValueC([In, MarshalAs(UnmanagedType.Struct)] object Value, [In, MarshalAs(UnmanagedType.Interface)] IPrxReportRecalcContext Context = null);
-
-	[DispId(220)]
-	IPrxControlAppearance Appearance { [MethodImpl(MethodImplOptions.InternalCall), DispId(220)][return: MarshalAs(UnmanagedType.Interface)] get; }
-
-	/// <summary>
-	/// Returns the control through its own interface pointer.
-	/// </summary>
-	[DispId(222)]
-	IPrxControl SelfObject { [MethodImpl(MethodImplOptions.InternalCall), DispId(222)][return: MarshalAs(UnmanagedType.Interface)] get; }
-
-}
-
-[
- ComImport, Guid("ACE44FFE-23ED-4036-9FF0-064D455EFE48"),
- TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)
-]
-public interface IPrxControlAppearance
-{
-	/// <summary>
-	/// IndexerName makes this indexer appear as a property named "Sheet", so visibility is read and
-	/// set per sheet. The bool has the same DISPID for get and set.
-	/// </summary>
-	[IndexerName("Sheet")]
-	[DispId(10)]
-	bool this[[In, MarshalAs(UnmanagedType.Interface)] IPrxSheet Sheet]
+	[ComImport()]
+	[Guid("ACE44F2D-23ED-4036-9FF0-064D455EFE48")]
+	[TypeLibType(4160)]
+	public interface IPrxReport
 	{
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get;
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set;
+		
+		/// <summary>
+		/// Every accessor repeats its property's DispId. A getter or setter whose DispId differs
+		/// would resolve to another member when the call goes through IDispatch.
+		/// </summary>
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Metabase.IMetabaseObject MetabaseObject
+		{
+			[DispId(1)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		
+		[DispId(11)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		System.String Name
+		{
+			[DispId(11)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+		
+		[DispId(12)]
+		[ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]
+		uint Key
+		{
+			[DispId(12)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]
+			get;
+		}
+		
+		[DispId(13)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxSheets Sheets
+		{
+			[DispId(13)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		
+		/// <summary>
+		/// This is one of the few settable members. The getter and setter each take a vtable slot
+		/// of their own, in the order they are declared.
+		/// </summary>
+		[DispId(14)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxSheet ActiveSheet
+		{
+			[DispId(14)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[DispId(14)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+		
+		[DispId(16)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxAssemblies Assemblies
+		{
+			[DispId(16)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		
+		[DispId(100)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxDataSources DataSources
+		{
+			[DispId(100)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		
+		[DispId(101)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxDataIslands DataIslands
+		{
+			[DispId(101)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		
+		[DispId(102)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxReportControls Controls
+		{
+			[DispId(102)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		/// <summary>
+		/// Plain Recalc takes no context. RecalcC further down accepts one made by
+		/// CreateRecalcContext or BeginRecalc.
+		/// </summary>
+		[DispId(200)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void Recalc();
+
+		[DispId(210)]
+		int MaxSyncIndex
+		{
+			// TypeLibFunc value 1 marks the member as restricted in the type library, so scripting
+			// clients do not see it. The vtable slot is still taken and callable from here.
+			[DispId(210)]
+			[TypeLibFunc((short)1)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		[DispId(211)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Report.IPrxReport Source);
+
+		[DispId(212)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxMapScales Scales
+		{
+			[DispId(212)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		/// <summary>
+		/// This DispId is lower than the next member's. Declaration order, not DispId order, must
+		/// stay as it is.
+		/// </summary>
+		[DispId(230)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxReportTitle Title
+		{
+			[DispId(230)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		/// <summary>
+		/// ParseCell and ParseRange take the address as a BSTR and return a range interface. How a
+		/// bad address is reported is up to the native side.
+		/// </summary>
+		[DispId(220)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxRange ParseCell([In, MarshalAs(UnmanagedType.BStr)] System.String Address);
+
+		[DispId(221)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxRange ParseRange([In, MarshalAs(UnmanagedType.BStr)] System.String Address);
+
+		[DispId(240)]
+		[TypeLibFunc((short)1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int NextKeyEx(
+			[In] int Options,
+			[In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Report.IPrxTabObjectEx pObject,
+			[In] int Value);
+
+		/// <summary>
+		/// The standard-stream pair uses ForeIStreamMarshaler, while LoadFromStream and
+		/// SaveToStream use ForeIOStreamMarshaler. The marshaler type is resolved by its full
+		/// assembly name at call time, so its assembly must load with that exact version and key,
+		/// or the call throws.
+		/// </summary>
+		[DispId(241)]
+		[TypeLibFunc((short)1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void SaveToStdStream(
+			[In] int Options,
+			[In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream);
+
+		[DispId(242)]
+		[TypeLibFunc((short)1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void LoadFromStdStream(
+			[In] int Options,
+			[In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream);
+
+		/// <summary>
+		/// This is the only flag here that can be both read and written. IsDataChanged beside it is
+		/// read-only.
+		/// </summary>
+		[DispId(244)]
+		bool IsDirty
+		{
+			[DispId(244)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+			[DispId(244)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		[DispId(245)]
+		bool IsDataChanged
+		{
+			[DispId(245)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+		}
+
+		/// <summary>
+		/// The callback is optional and defaults to null, so callers may omit it.
+		/// </summary>
+		[DispId(246)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void SaveData([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Cubes.ICubeCallback Callback = null);
+		
+		[DispId(247)]
+		bool Static
+		{
+			[DispId(247)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+			[DispId(247)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		[DispId(250)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void LoadFromFile([In, MarshalAs(UnmanagedType.BStr)] System.String FileName);
+
+		/// <summary>
+		/// The managed Stream is wrapped by the custom marshaler for the duration of the call. Its
+		/// position after the call depends on the native side.
+		/// </summary>
+		[DispId(251)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIOStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream);
+
+		/// <summary>
+		/// Mode is passed as the PrxReportSaveMode enum value, so its numeric values must match the
+		/// type library.
+		/// </summary>
+		[DispId(252)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void SaveToFile(
+			[In, MarshalAs(UnmanagedType.BStr)] System.String FileName,
+			[In, ComAliasName("Dorlalix.P5.Interop.Report.PrxReportSaveMode")] Dorlalix.P5.Interop.Report.PrxReportSaveMode Mode);
+
+		[DispId(253)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void SaveToStream(
+			[In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIOStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream,
+			[In, ComAliasName("Dorlalix.P5.Interop.Report.PrxReportSaveMode")] Dorlalix.P5.Interop.Report.PrxReportSaveMode Mode);
+
+		/// <summary>
+		/// ArgCount is sent separately from the Arguments array, so both must agree on how many
+		/// arguments are meant.
+		/// </summary>
+		[DispId(254)]
+		[TypeLibFunc((short)1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void ExecuteAction(
+			[In, MarshalAs(UnmanagedType.BStr)] System.String Action,
+			[In] int ArgCount,
+			[In] System.Array Arguments);
+
+		[DispId(255)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxReportOptions Options
+		{
+			[DispId(255)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(256)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxFormulaIslands FormulaIslands
+		{
+			[DispId(256)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		
+		[DispId(258)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Metabase.IMetabaseObjectC MetabaseObjectC
+		{
+			[DispId(258)]
+			[TypeLibFunc((short)1)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		/// <summary>
+		/// Cancel is marshalled in both directions: the callee may set it to true, and the caller
+		/// must read it back after the call. The returned result object is meant to be handed to
+		/// OnAfterExportReport as BeforeResult.
+		/// </summary>
+		[DispId(318)]
+		[TypeLibFunc((short)1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxBeforeExportResult OnBeforeExportReport(
+			[In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Drawing.ExportFormat Format,
+			[In, Out] ref bool Cancel);
+
+		/// <summary>
+		/// This hook has the same signature as OnBeforeExportReport but a slot and DispId of its
+		/// own. Calling one in place of the other reaches a different native handler.
+		/// </summary>
+		[DispId(319)]
+		[TypeLibFunc((short)1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxBeforeExportResult OnBeforeExportPrintReport(
+			[In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Drawing.ExportFormat Format,
+			[In, Out] ref bool Cancel);
+
+		/// <summary>
+		/// BeforeResult is the object returned by the matching before-export call.
+		/// </summary>
+		[DispId(320)]
+		[TypeLibFunc((short)1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void OnAfterExportReport(
+			[In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Drawing.ExportFormat Format,
+			[In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Report.IPrxBeforeExportResult BeforeResult);
+
+		/// <summary>
+		/// This DispId is out of numeric order too, and its position here fixes its vtable slot.
+		/// </summary>
+		[DispId(260)]
+		Dorlalix.P5.Interop.Drawing.IStyleSheet StyleSheet
+		{
+			[DispId(260)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[DispId(260)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
+		/// <summary>
+		/// Read-only property IPrxReport.TableIslands
+		/// </summary>
+		[DispId(262)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxTableIslands TableIslands
+		{
+			[DispId(262)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		/// <summary>
+		/// Read-only property IPrxReport.TableSources
+		/// </summary>
+		[DispId(264)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxTableSources TableSources
+		{
+			[DispId(264)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		/// <summary>
+		/// The property is returned as a bare IUnknown and typed object on the managed side. The
+		/// caller gets an RCW and no typed API.
+		/// </summary>
+		[DispId(266)]
+		[return: MarshalAs(UnmanagedType.IUnknown)]
+		object CriticalLock
+		{
+			// The getter is restricted and hidden from scripting, but it still holds a vtable
+			// slot.
+			[DispId(266)]
+			[TypeLibFunc((short)1)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.IUnknown)]
+			get;
+		}
+
+		/// <summary>
+		/// Method IPrxReport.RecalcC
+		/// </summary>
+		[DispId(268)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void RecalcC([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Report.IPrxReportRecalcContext Context = null);
+
+		/// <summary>
+		/// Method IPrxReport.CreateRecalcContext
+		/// </summary>
+		[DispId(270)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		Dorlalix.P5.Interop.Report.IPrxReportRecalcContext CreateRecalcContext();
+
+		/// <summary>
+		/// Method IPrxReport.BeginRecalc
+		/// </summary>
+		[DispId(272)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		Dorlalix.P5.Interop.Report.IPrxReportRecalcContext BeginRecalc();
+
+		/// <summary>
+		/// Method IPrxReport.NextDataBindingEx
+		/// </summary>
+		[DispId(274)]
+		[return: ComAliasName("Dorlalix.P5.Interop.Tab.CellDataBinding")]
+		[TypeLibFunc((short)1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		Dorlalix.P5.Interop.Tab.CellDataBinding NextDataBindingEx(
+			[In] int Options,
+			[In] int Size);
+
+		/// <summary>
+		/// Method IPrxReport.AddEventHandler
+		/// </summary>
+		[DispId(276)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		int AddEventHandler([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Report.IPrxReportUserEvents Events);
+
+		/// <summary>
+		/// Method IPrxReport.RemoveEventHandler
+		/// </summary>
+		[DispId(278)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void RemoveEventHandler([In] int Cookie);
+
+		/// <summary>
+		/// Property IPrxReport.EnableNewPage
+		/// </summary>
+		[DispId(280)]
+		bool EnableNewPage
+		{
+			// Getter and setter share DispId 280 for the same reason given for the properties
+			// above.
+			[DispId(280)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+			[DispId(280)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		/// <summary>
+		/// Close is restricted like the other hidden members, but its slot position must still be
+		/// kept.
+		/// </summary>
+		[DispId(290)]
+		[TypeLibFunc((short)1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void Close();
+
+		/// <summary>
+		/// These members come after Close in the vtable even though their DispIds fall below some
+		/// earlier ones.
+		/// </summary>
+		[DispId(302)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Metabase.IMetabaseObjectInstance MetabaseObjectInstance
+		{
+			[DispId(302)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		/// <summary>
+		/// This returns the report's own interface through COM. On the managed side it may be a
+		/// different RCW from the reference it was called on.
+		/// </summary>
+		[DispId(304)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Dorlalix.P5.Interop.Report.IPrxReport SelfObject
+		{
+			[DispId(304)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		/// <summary>
+		/// Method IPrxReport.OnBeforeExportPrintReportState
+		/// </summary>
+		[DispId(321)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[TypeLibFunc((short)1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		Dorlalix.P5.Interop.Report.IPrxBeforeExportResult OnBeforeExportPrintReportState(
+			[In, ComAliasName("Dorlalix.P5.Interop.Report.PrxReportExportPrintState")] Dorlalix.P5.Interop.Report.PrxReportExportPrintState State,
+			[In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Drawing.ExportFormat Format,
+			[In, Out] ref bool Cancel);
 	}
-
-	/// <summary>
-	/// This flag is separate from the per-sheet entries.
-	/// </summary>
-	[DispId(20)]
-	bool Report { [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] set; }
-}
-
-[
- ComImport, Guid("ACE44FC9-23ED-4036-9FF0-064D455EFE48"),
- TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)
-]
-public interface IPrxControls : IEnumerable
-{
-	/// <summary>
-	/// DISPID -4 is the COM enumerator slot; the custom marshaler turns the returned IEnumVARIANT
-	/// into an IEnumerator, so foreach over this collection works only while this attribute pair
-	/// stays as it is.
-	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
-	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-	new IEnumerator GetEnumerator();
-
-	[DispId(100)]
-	int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(100)] get; }
-
-	/// <summary>
-	/// DISPID 0 makes this the default member, so late-bound callers can index the collection
-	/// directly.
-	/// </summary>
-	[DispId(0)]
-	IPrxControl this[[In] int Index]
-	{
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(0)][return: MarshalAs(UnmanagedType.Interface)] get;
-	}
-
-	/// <summary>
-	/// The key is marshalled as the unsigned OKEY alias type, the same type as IPrxControl.Key.
-	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall), DispId(102)]
-	[return: MarshalAs(UnmanagedType.Interface)]
-	IPrxControl FindByKey([In, ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Key);
-
-	[MethodImpl(MethodImplOptions.InternalCall), DispId(103)]
-	[return: MarshalAs(UnmanagedType.Interface)]
-	IPrxControl FindById([In, MarshalAs(UnmanagedType.BStr)] string Id);
-
-	/// <summary>
-	/// Both arguments are positions in this collection.
-	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall), DispId(120)]
-	void Move([In] int OldIndex, [In] int NewIndex);
-
-	[MethodImpl(MethodImplOptions.InternalCall), DispId(121)]
-	int IndexOf([In, MarshalAs(UnmanagedType.Interface)] IPrxControl Value);
-
-	/// <summary>
-	/// Returns a bare IUnknown and not a typed interface; the caller gets back an object with no
-	/// members declared here.
-	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(204)]
-	[return: MarshalAs(UnmanagedType.IUnknown)]
-	object BeginUpdate();
-}
-
-[
- ComImport, Guid("ACE44FEA-23ED-4036-9FF0-064D455EFE48"),
- TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)
-]
-public interface IPrxDataAdapter
-{
-	[DispId(50)]
-	[ComAliasName("Dorlalix.P5.Interop.Report.PrxDataAdapterConsumer")]
-	PrxDataAdapterConsumer Consumer { [MethodImpl(MethodImplOptions.InternalCall), DispId(50)][return: ComAliasName("Dorlalix.P5.Interop.Report.PrxDataAdapterConsumer")] get; }
-
-	[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(51)]
-	void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Value);
-
-	[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(52)]
-	void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Value);
-
-	[DispId(54)]
-	IPrxSlice Slice { [MethodImpl(MethodImplOptions.InternalCall), DispId(54)][return: MarshalAs(UnmanagedType.Interface)] get; }
-
-	[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(56)]
-	bool EventsConnected([In, MarshalAs(UnmanagedType.Interface)] IPrxDataAdapterEvents Value);
-}
-
-/// <summary>
-/// A plain IUnknown callback interface with no DISPIDs; the native side calls these members by
-/// vtable slot, so their order must not change.
-/// </summary>
-[
- ComImport, Guid("ACE44FC2-23ED-4036-9FF0-064D455EFE48"),
- TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)
-]
-public interface IPrxDataAdapterEvents
-{
-	[MethodImpl(MethodImplOptions.InternalCall)]
-	void OnUpdate([In] int Step);
-
-	/// <summary>
-	/// State is passed by reference, so the handler can hand a changed value back to the caller.
-	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall)]
-	void OnGetExecuted([In, Out] ref int State);
-}
-
-[
- ComImport, Guid("ACE44FEE-23ED-4036-9FF0-064D455EFE48"),
- TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)
-]
-public interface IPrxDataChange
-{
-	/// <summary>
-	/// Read-only; it is read through this property.
-	/// </summary>
-	[DispId(10)]
-	bool IsDataChanged { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; }
-
-	/// <summary>
-	/// The callback is optional, and null is passed through to the native call.
-	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall), DispId(20)]
-	void SaveData([In, MarshalAs(UnmanagedType.Interface)] ICubeCallback Callback = null);
-}
-
-[
- ComImport, Guid("ACE44FA9-23ED-4036-9FF0-064D455EFE48"),
- TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)
-]
-public interface IPrxDataElementStyle : IPrxDataElementStyleCommon
-{
-	[DispId(101)]
-	IPrxDataIslandLevel DataIslandLevel { [MethodImpl(MethodImplOptions.InternalCall), DispId(101)][return: MarshalAs(UnmanagedType.Interface)] get; }
-
-	[DispId(102)]
-	IPrxCellStyle Data { [MethodImpl(MethodImplOptions.InternalCall), DispId(102)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(102)] set; }
-
-	[DispId(103)]
-	IPrxCellStyle Header { [MethodImpl(MethodImplOptions.InternalCall), DispId(103)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(103)] set; }
-
-	[DispId(108)]
-	IExpression Condition { [MethodImpl(MethodImplOptions.InternalCall), DispId(108)][return: MarshalAs(UnmanagedType.Interface)] get; }
-
-	[DispId(109)]
-	IPrxCellStyle Conditional { [MethodImpl(MethodImplOptions.InternalCall), DispId(109)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(109)] set; }
-
-	[DispId(110)]
-	IPrxFormatConditions FormatConditions { [MethodImpl(MethodImplOptions.InternalCall), DispId(110)][return: MarshalAs(UnmanagedType.Interface)] get; }
-
-	/// <summary>
-	/// The DISPID jumps from 110 to 204; the numbers come from the type library and are not
-	/// sequential, so keep each one as it is.
-	/// </summary>
-	[DispId(204)]
-	IPrxCellStyle Modified { [MethodImpl(MethodImplOptions.InternalCall), DispId(204)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(204)] set; }
-}
-
 }
