@@ -17,12 +17,12 @@ namespace Dorlalix.P5.Interop.Report
     using Dorlalix.P5.Interop.Tab;
     
     /// <summary>
-    /// TypeLibType 4160 combines the dual and dispatchable flags, so calls bind by vtable order as
+    /// TypeLibType combines the dual and dispatchable flags, so calls bind by vtable order as
     /// well as by DispId. Members must stay in this declared order and keep their DispIds, or calls
     /// land on the wrong native slot.
     /// </summary>
     [Guid("ACE44F5F-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IPrxFormatConditions : ITabFormatConditions
     {
@@ -50,7 +50,7 @@ namespace Dorlalix.P5.Interop.Report
         /// IEnumVARIANT as a .NET IEnumerator, so foreach over this collection works only while
         /// that marshaler assembly can be loaded.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -71,7 +71,7 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(104)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         new void Assign([MarshalAs(UnmanagedType.Interface)] TabFormatConditions Value);
         /// <summary>
         /// Link defaults to false; when passed as true the added collection is linked rather than
@@ -89,18 +89,18 @@ namespace Dorlalix.P5.Interop.Report
         /// time, not at compile time.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(107)]
         void Save([In] [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(108)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Load([In] [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
         [DispId(109)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SaveXML([In] [MarshalAs(UnmanagedType.Interface)] MsXml2.IXMLDOMElement Writer);
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(110)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void LoadXML([In] [MarshalAs(UnmanagedType.Interface)] MsXml2.IXMLDOMElement Reader);
@@ -126,10 +126,10 @@ namespace Dorlalix.P5.Interop.Report
         [DispId(200)]
         bool IsDefault { [DispId(200)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(200)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(201)]
-        TabFormatConditions TabFormatConditions { [DispId(201)] [TypeLibFunc(1)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(201)] [TypeLibFunc(1)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        TabFormatConditions TabFormatConditions { [DispId(201)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(201)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(202)]
         bool IsSet { [DispId(202)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FinalTrim();
@@ -139,7 +139,7 @@ namespace Dorlalix.P5.Interop.Report
     /// A formula region on a report sheet, keyed by an OKEY and identified by Id and Name.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44FCE-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxFormulaIsland : INamedEntity
     {
@@ -198,7 +198,7 @@ namespace Dorlalix.P5.Interop.Report
     /// FindByKey, FindById and RemoveByKey take identity values.
     /// </summary>
     [Guid("ACE44FCF-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IPrxFormulaIslands : System.Collections.IEnumerable
     {
@@ -233,7 +233,7 @@ namespace Dorlalix.P5.Interop.Report
         /// IEnumerable.GetEnumerator so the COM slot is used.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -254,7 +254,7 @@ namespace Dorlalix.P5.Interop.Report
     /// Map view on a report. Its data comes from an adapter attached with AdviseAdapter.
     /// </summary>
     [Guid("ACE44FB3-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IPrxMap
     {
@@ -277,7 +277,7 @@ namespace Dorlalix.P5.Interop.Report
     /// Map data adapter. Members marked new restate IPrxDataAdapter slots and must stay in that
     /// order.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44FC0-23ED-4036-9FF0-064D455EFE48")]
     [ComImport]
     public interface IPrxMapDataAdapter : IPrxDataAdapter
@@ -286,11 +286,11 @@ namespace Dorlalix.P5.Interop.Report
         [ComAliasName("Dorlalix.P5.Interop.Report.PrxDataAdapterConsumer")]
         new PrxDataAdapterConsumer Consumer { [DispId(50)] [return: ComAliasName("Dorlalix.P5.Interop.Report.PrxDataAdapterConsumer")] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x33)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void SaveToStream([In] [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Value);
         [DispId(0x34)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void LoadFromStream([In] [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Value);
         [DispId(0x36)]
@@ -299,7 +299,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Returns whether the given events sink is connected to this adapter.
         /// </summary>
         [DispId(0x38)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new bool EventsConnected([In] [MarshalAs(UnmanagedType.Interface)] IPrxDataAdapterEvents Value);
         /// <summary>
@@ -329,7 +329,7 @@ namespace Dorlalix.P5.Interop.Report
     /// is only exposed for reading.
     /// </summary>
     [Guid("ACE44FB4-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IPrxMapScale
     {

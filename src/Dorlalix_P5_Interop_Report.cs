@@ -1,13 +1,13 @@
 namespace Dorlalix.P5.Interop.Report {
     /// <summary>
-    /// Hidden from type-library browsers (TypeLibType 16 = FHidden) and exposes no class interface
-    /// (ClassInterface 0 = None). COM sees it only through IUiReportEvents. It keeps one slot per
+    /// Hidden from type-library browsers (TypeLibType FHidden) and exposes no class interface
+    /// (ClassInterface None). COM sees it only through IUiReportEvents. It keeps one slot per
     /// event and forwards each incoming call to that slot if it is set. Any event whose slot is
     /// left null is accepted and ignored.
     /// </summary>
     [
-        System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16))),
-        System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))
+        System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden),
+        System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)
     ]
     public sealed class IUiReportEvents_SinkHelper : Dorlalix.P5.Interop.Report.IUiReportEvents {
         
@@ -323,14 +323,14 @@ namespace Dorlalix.P5.Interop.Report {
     }
     
     /// <summary>
-    /// A COM-imported coclass (TypeLibType 2 = FCanCreate). Creating it with new goes through COM
+    /// A COM-imported coclass (TypeLibType FCanCreate). Creating it with new goes through COM
     /// activation for this GUID, so it fails unless that class is registered.
     /// </summary>
     [
         System.Runtime.InteropServices.Guid("ACE44FEF-23ED-4036-9FF0-064D455EFE48"),
-        System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0))),
+        System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None),
         System.Runtime.InteropServices.ComImportAttribute(),
-        System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))
+        System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)
     ]
     public class CalculateReportScheduledTaskFactoryClass : Dorlalix.P5.Interop.Metabase.IMetabaseObjectFactory, Dorlalix.P5.Interop.Report.CalculateReportScheduledTaskFactory {
         /// <summary>
@@ -362,13 +362,13 @@ namespace Dorlalix.P5.Interop.Report {
     }
     
     /// <summary>
-    /// TypeLibType 4160 = 4096 (FDispatchable) + 64 (FDual). The interface is callable both through
+    /// TypeLibType is FDispatchable with FDual. The interface is callable both through
     /// the vtable and through IDispatch by the DispIds below.
     /// </summary>
     [
         System.Runtime.InteropServices.ComImportAttribute(),
         System.Runtime.InteropServices.Guid("ACE44FD8-23ED-4036-9FF0-064D455EFE48"),
-        System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))
+        System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)
     ]
     public interface ICalculateReportScheduledTask : Dorlalix.P5.Interop.KeFore.IScheduledTask {
         
@@ -391,11 +391,11 @@ namespace Dorlalix.P5.Interop.Report {
         double Second = 0D);
         
         /// <summary>
-        /// TypeLibFunc 1 = FRestricted: hidden from scripting and macro callers, but still callable
+        /// TypeLibFunc FRestricted: hidden from scripting and macro callers, but still callable
         /// from .NET through the vtable.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(16), System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1))), System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.InteropServices.DispIdAttribute(16), System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted), System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         Dorlalix.P5.Interop.KeFore.IScheduledInvoke CreateInvokeEventC([System.Runtime.InteropServices.In()]
         [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         Dorlalix.P5.Interop.Metabase.IMetabaseBindContext Context, [System.Runtime.InteropServices.In()]
@@ -408,10 +408,10 @@ namespace Dorlalix.P5.Interop.Report {
         Dorlalix.P5.Interop.KeFore.IScheduledTaskResults GetResults();
         
         /// <summary>
-        /// Also restricted (TypeLibFunc 1). All three arguments are interfaces passed in and are
+        /// Also restricted (TypeLibFunc FRestricted). All three arguments are interfaces passed in and are
         /// not returned.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(20), System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1))), System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.InteropServices.DispIdAttribute(20), System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted), System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void OnExecuteC([System.Runtime.InteropServices.In()]
         [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         Dorlalix.P5.Interop.Metabase.IMetabaseBindContext Context, [System.Runtime.InteropServices.In()]
@@ -473,13 +473,13 @@ namespace Dorlalix.P5.Interop.Report {
     }
     
     /// <summary>
-    /// Dual and dispatchable (4160). It also implements IEnumerable so it can be used in foreach.
+    /// Dual and dispatchable. It also implements IEnumerable so it can be used in foreach.
     /// Enumeration is routed through the member with DispId -4.
     /// </summary>
     [
         System.Runtime.InteropServices.ComImportAttribute(),
         System.Runtime.InteropServices.Guid("ACE44FA2-23ED-4036-9FF0-064D455EFE48"),
-        System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))
+        System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)
     ]
     public interface IPrxAssemblies : System.Collections.IEnumerable {
         
@@ -578,21 +578,21 @@ namespace Dorlalix.P5.Interop.Report {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [
             System.Runtime.InteropServices.DispIdAttribute(-4),
-            System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1))),
+            System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted),
             System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         new System.Collections.IEnumerator GetEnumerator();
     }
     
     /// <summary>
-    /// InterfaceType 1 = InterfaceIsIUnknown, so it is vtable-only with no IDispatch. The DispIds
-    /// below have no effect on calls. TypeLibType 768 = 256 (FOleAutomation) + 512 (FRestricted).
+    /// InterfaceType InterfaceIsIUnknown, so it is vtable-only with no IDispatch. The DispIds
+    /// below have no effect on calls. TypeLibType is FOleAutomation with FRestricted.
     /// Member order must still match the native vtable exactly.
     /// </summary>
     [
         System.Runtime.InteropServices.ComImportAttribute(),
         System.Runtime.InteropServices.Guid("ACE44F2E-23ED-4036-9FF0-064D455EFE48"),
-        System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1))),
-        System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(768)))
+        System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown),
+        System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)
     ]
     public interface IPrxBeforeExportResult {
         
@@ -649,14 +649,14 @@ namespace Dorlalix.P5.Interop.Report {
         }
         
         /// <summary>
-        /// The IsPrintMode and FromWeb getters are restricted (TypeLibFunc 1) and read-only. They
+        /// The IsPrintMode and FromWeb getters are restricted (TypeLibFunc FRestricted) and read-only. They
         /// are reported by the COM side and cannot be set from .NET.
         /// </summary>
         [
             System.Runtime.InteropServices.DispIdAttribute(108)
         ]
         bool IsPrintMode {
-            [System.Runtime.InteropServices.DispIdAttribute(108), System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1))), System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispIdAttribute(108), System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted), System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
         
@@ -664,7 +664,7 @@ namespace Dorlalix.P5.Interop.Report {
             System.Runtime.InteropServices.DispIdAttribute(110)
         ]
         bool FromWeb {
-            [System.Runtime.InteropServices.DispIdAttribute(110), System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1))), System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispIdAttribute(110), System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted), System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
     }

@@ -8,13 +8,13 @@ using Dorlalix.P5.Interop.Tab;
 namespace Dorlalix.P5.Interop.Report
 {
     /// <summary>
-    /// COM import of a dual interface: 4160 in TypeLibType is FDual together with FDispatchable.
+    /// COM import of a dual interface: TypeLibType is FDual together with FDispatchable.
     /// Calls made through this .NET type use vtable slots that follow the declaration order below,
     /// not the DispIds. Adding, removing or reordering members shifts every later slot and sends
     /// calls to the wrong native method. Late-bound callers use the DispIds instead.
     /// </summary>
     [Guid("ACE44FAC-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IPrxCellStyle : ITabCellStyle
     {
@@ -117,17 +117,17 @@ namespace Dorlalix.P5.Interop.Report
         [DispId(59)]
         int BackgroundPicture { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(59)] get; [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(59)] [param: In] set; }
         /// <summary>
-        /// TypeLibFunc(1) marks the restricted flag. The member stays in the vtable but is hidden
+        /// TypeLibFunc(TypeLibFuncFlags.FRestricted) marks the restricted flag. The member stays in the vtable but is hidden
         /// from scripting and browsing clients.
         /// </summary>
         [DispId(60)]
-        GxImage NormalDetachedPicture { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(60)] [TypeLibFunc(1)][return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(60)] [TypeLibFunc(1)][param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
+        GxImage NormalDetachedPicture { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(60)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(60)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)][param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(61)]
-        GxImage HoverDetachedPicture { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(61)] [TypeLibFunc(1)][return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(61)] [TypeLibFunc(1)][param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
+        GxImage HoverDetachedPicture { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(61)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(61)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)][param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(62)]
-        GxImage PushedDetachedPicture { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(62)] [TypeLibFunc(1)][return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(62)] [TypeLibFunc(1)][param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
+        GxImage PushedDetachedPicture { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(62)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(62)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)][param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(63)]
-        GxImage BackgroundDetachedPicture { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(63)] [TypeLibFunc(1)][return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(63)] [TypeLibFunc(1)][param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
+        GxImage BackgroundDetachedPicture { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(63)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(63)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)][param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(17)]
         [ComAliasName("Dorlalix.P5.Interop.Tab.TabPictureHorizontalAlignment")]
         TabPictureHorizontalAlignment PictureHorizontalAlignment { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(17)][return: ComAliasName("Dorlalix.P5.Interop.Tab.TabPictureHorizontalAlignment")] get; [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(17)][param: In][param: ComAliasName("Dorlalix.P5.Interop.Tab.TabPictureHorizontalAlignment")] set; }
@@ -195,7 +195,7 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(28)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Save([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf"), In] System.IO.Stream Stream);
         /// <summary>
         /// Load uses the same marshaler as Save, so the two stay interchangeable for round-tripping
@@ -203,7 +203,7 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(29)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Load([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf"), In] System.IO.Stream Stream);
         /// <summary>
         /// SaveXML and LoadXML work on an MSXML DOM element, not a document. The caller supplies
@@ -211,11 +211,11 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(30)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void SaveXML([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement Writer);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(31)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void LoadXML([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement Reader);
         /// <summary>
         /// Delta is a signed int.
@@ -242,7 +242,7 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [DispId(38)]
         [ComAliasName("stdole.OLE_COLOR")]
-        uint BackgroundColorRef { [TypeLibFunc(1)]
+        uint BackgroundColorRef { [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)] [DispId(38)][return: ComAliasName("stdole.OLE_COLOR")] get; }
         /// <summary>
         /// This is the read-only OLE_COLOR counterpart of PatternColor. It has no setter in this
@@ -250,13 +250,13 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [DispId(39)]
         [ComAliasName("stdole.OLE_COLOR")]
-        uint PatternColorRef { [TypeLibFunc(1)]
+        uint PatternColorRef { [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)] [DispId(39)][return: ComAliasName("stdole.OLE_COLOR")] get; }
         /// <summary>
         /// This is a getter only. There is no set_BorderColorRef, so border colours are changed
         /// through set_BorderColor.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(40)]
         [return: ComAliasName("stdole.OLE_COLOR")]
@@ -271,8 +271,8 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [DispId(53)]
         int ContainerKey { [DispId(53)]
-        [TypeLibFunc(1)]
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(53)] [param: In] set; }
         [DispId(58)]
         string LocalCustomFormat { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(58)][return: MarshalAs(UnmanagedType.BStr)] get; [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(58)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
@@ -304,7 +304,7 @@ namespace Dorlalix.P5.Interop.Report
         TabAccessRights AccessRights { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(64)][return: ComAliasName("Dorlalix.P5.Interop.Tab.TabAccessRights")] get; [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(64)][param: In][param: ComAliasName("Dorlalix.P5.Interop.Tab.TabAccessRights")] set; }
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(43)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void SetTotalDefault();
         /// <summary>
         /// DispIds 200 to 204 form a separate block. They must remain after the members above in
@@ -316,8 +316,8 @@ namespace Dorlalix.P5.Interop.Report
         /// This property exposes the coclass TabCellStyle. It is restricted in both directions.
         /// </summary>
         [DispId(201)]
-        TabCellStyle TabCellStyle { [TypeLibFunc(1)]
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(201)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(1)]
+        TabCellStyle TabCellStyle { [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(201)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] [DispId(201)] [param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
         /// <summary>
         /// IsSet is read-only. No setter exists in this interface.
@@ -329,7 +329,7 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [DispId(203)]
         int Key { [DispId(203)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
         /// This is the last vtable slot. New members can only be appended after it without breaking
@@ -337,7 +337,7 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(204)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FinalTrim();
     }
 }

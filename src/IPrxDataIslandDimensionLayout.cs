@@ -23,7 +23,7 @@ namespace Dorlalix.P5.Interop.Report;
 /// values must match the type library and must not be renumbered.
 /// </summary>
 [ComImport]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [Guid("ACE44FDB-23ED-4036-9FF0-064D455EFE48")]
 public interface IPrxDataIslandDimensionLayout
 {
@@ -72,11 +72,11 @@ public interface IPrxDataIslandDimensionLayout
 	IPrxDataIslandDimensionLayoutFormulaParser CreateFormulaParser();
 
 	/// <summary>
-	/// Hidden from type-library browsers by TypeLibFunc(1), but still callable through this
+	/// Hidden from type-library browsers by TypeLibFunc(TypeLibFuncFlags.FRestricted), but still callable through this
 	/// binding.
 	/// </summary>
 	[DispId(18)]
-	[TypeLibFunc(1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	IPrxDataIslandDimensionLayoutNodesIterator NewIterator();
@@ -118,7 +118,7 @@ public interface IPrxDataIslandDimensionLayout
 	/// library rather than this declaration.
 	/// </summary>
 	[DispId(28)]
-	[TypeLibFunc(1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	IPrxDataIslandDimensionLayout Clone([In] int Options, [In][MarshalAs(UnmanagedType.Interface)] IDimSelection Selection);

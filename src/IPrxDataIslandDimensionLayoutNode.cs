@@ -25,7 +25,7 @@ namespace Dorlalix.P5.Interop.Report;
 /// </summary>
 [ComImport]
 [Guid("ACE44FDA-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface IPrxDataIslandDimensionLayoutNode
 {
 	/// <summary>
@@ -159,10 +159,10 @@ public interface IPrxDataIslandDimensionLayoutNode
 	}
 
 	/// <summary>
-	/// Hidden by TypeLibFunc(1); the raw int Options carries no enum alias.
+	/// Hidden by TypeLibFunc(TypeLibFuncFlags.FRestricted); the raw int Options carries no enum alias.
 	/// </summary>
 	[DispId(28)]
-	[TypeLibFunc(1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[SpecialName]
 	[return: MarshalAs(UnmanagedType.Interface)]

@@ -26,7 +26,7 @@ namespace Dorlalix.P5.Interop.Report;
 /// </summary>
 [ComImport]
 [Guid("ACE44FD9-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface IPrxDataIslandDimensionLayoutNodes : IEnumerable
 {
 	[DispId(10)]
@@ -55,7 +55,7 @@ public interface IPrxDataIslandDimensionLayoutNodes : IEnumerable
 	/// DispId -4 is the COM _NewEnum slot. The custom marshaler wraps IEnumVARIANT as IEnumerator,
 	/// which is what makes foreach work over this collection.
 	/// </summary>
-	[TypeLibFunc(1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(-4)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -19,12 +19,12 @@ using Dorlalix.P5.Interop.Tab;
 namespace Dorlalix.P5.Interop.Report;
 
 /// <summary>
-/// Unlike the dispatch interfaces above, InterfaceType(1) declares this as IUnknown-only, so it is
+/// Unlike the dispatch interfaces above, InterfaceType(ComInterfaceType.InterfaceIsIUnknown) declares this as IUnknown-only, so it is
 /// bound through the vtable and DispIds are not used for calls.
 /// </summary>
 [ComImport]
-[InterfaceType(1)]
-[TypeLibType(768)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+[TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
 [Guid("ACE44FA0-23ED-4036-9FF0-064D455EFE48")]
 public interface IPrxDataIslandDimensionLayoutNodesIterator
 {

@@ -22,7 +22,7 @@ namespace Dorlalix.P5.Interop.Report;
 /// COM interface for the sort settings of one data-area dimension.
 /// </summary>
 [ComImport]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [Guid("ACE44FAE-23ED-4036-9FF0-064D455EFE48")]
 public interface IPrxDataIslandDimensionSort
 {

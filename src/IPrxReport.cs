@@ -10,12 +10,12 @@ namespace Dorlalix.P5.Interop.Report
 	/// <summary>
 	/// The CLR binds ComImport members to vtable slots by their order of declaration, not by
 	/// DispId. Adding, removing or reordering any member here shifts every later slot and calls the
-	/// wrong native method. Flags 4160 mark the interface as dual and dispatchable, so it can also
+	/// wrong native method. The flags mark the interface as dual and dispatchable, so it can also
 	/// be called late-bound through the DispIds.
 	/// </summary>
 	[ComImport()]
 	[Guid("ACE44F2D-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IPrxReport
 	{
 		
@@ -133,10 +133,10 @@ namespace Dorlalix.P5.Interop.Report
 		[DispId(210)]
 		int MaxSyncIndex
 		{
-			// TypeLibFunc value 1 marks the member as restricted in the type library, so scripting
+			// TypeLibFunc FRestricted marks the member as restricted in the type library, so scripting
 			// clients do not see it. The vtable slot is still taken and callable from here.
 			[DispId(210)]
-			[TypeLibFunc((short)1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			get;
 		}
@@ -184,7 +184,7 @@ namespace Dorlalix.P5.Interop.Report
 		Dorlalix.P5.Interop.Report.IPrxRange ParseRange([In, MarshalAs(UnmanagedType.BStr)] System.String Address);
 
 		[DispId(240)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		int NextKeyEx(
 			[In] int Options,
@@ -198,14 +198,14 @@ namespace Dorlalix.P5.Interop.Report
 		/// or the call throws.
 		/// </summary>
 		[DispId(241)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void SaveToStdStream(
 			[In] int Options,
 			[In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream);
 
 		[DispId(242)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void LoadFromStdStream(
 			[In] int Options,
@@ -287,7 +287,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// arguments are meant.
 		/// </summary>
 		[DispId(254)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void ExecuteAction(
 			[In, MarshalAs(UnmanagedType.BStr)] System.String Action,
@@ -319,7 +319,7 @@ namespace Dorlalix.P5.Interop.Report
 		Dorlalix.P5.Interop.Metabase.IMetabaseObjectC MetabaseObjectC
 		{
 			[DispId(258)]
-			[TypeLibFunc((short)1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
@@ -331,7 +331,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// OnAfterExportReport as BeforeResult.
 		/// </summary>
 		[DispId(318)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		Dorlalix.P5.Interop.Report.IPrxBeforeExportResult OnBeforeExportReport(
@@ -343,7 +343,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// own. Calling one in place of the other reaches a different native handler.
 		/// </summary>
 		[DispId(319)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		Dorlalix.P5.Interop.Report.IPrxBeforeExportResult OnBeforeExportPrintReport(
@@ -354,7 +354,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// BeforeResult is the object returned by the matching before-export call.
 		/// </summary>
 		[DispId(320)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void OnAfterExportReport(
 			[In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Drawing.ExportFormat Format,
@@ -414,7 +414,7 @@ namespace Dorlalix.P5.Interop.Report
 			// The getter is restricted and hidden from scripting, but it still holds a vtable
 			// slot.
 			[DispId(266)]
-			[TypeLibFunc((short)1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			[return: MarshalAs(UnmanagedType.IUnknown)]
 			get;
@@ -448,7 +448,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// </summary>
 		[DispId(274)]
 		[return: ComAliasName("Dorlalix.P5.Interop.Tab.CellDataBinding")]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		Dorlalix.P5.Interop.Tab.CellDataBinding NextDataBindingEx(
 			[In] int Options,
@@ -490,7 +490,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// kept.
 		/// </summary>
 		[DispId(290)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void Close();
 
@@ -527,7 +527,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// </summary>
 		[DispId(321)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		Dorlalix.P5.Interop.Report.IPrxBeforeExportResult OnBeforeExportPrintReportState(
 			[In, ComAliasName("Dorlalix.P5.Interop.Report.PrxReportExportPrintState")] Dorlalix.P5.Interop.Report.PrxReportExportPrintState State,

@@ -1,12 +1,12 @@
 namespace Dorlalix.P5.Interop.Report
 {
     /// <summary>
-    /// The value 4160 is 0x1040, the type library flags for a dual interface that can also be
+    /// The type library flags mark a dual interface that can also be
     /// dispatched. Calls can therefore arrive either through the vtable or through IDispatch by
     /// DispId, and both paths must stay consistent with the engine's type library.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("ACE44FBC-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxReportTitle : IPrxSheetHeaderBase
     {
@@ -91,7 +91,7 @@ namespace Dorlalix.P5.Interop.Report
     /// declaration order is part of the contract even though the DispIds have gaps.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("ACE44FA3-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxReportUserEvents
     {
@@ -232,7 +232,7 @@ namespace Dorlalix.P5.Interop.Report
     /// The same dual, dispatchable interface flags apply as on the title interface.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("ACE44F87-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxScene3D
     {
@@ -250,7 +250,7 @@ namespace Dorlalix.P5.Interop.Report
     /// named-point series base do not add slots to this interface.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("ACE44F85-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxScene3DConvexHullSerie : IPrxScene3DNamedPointSerie
     {

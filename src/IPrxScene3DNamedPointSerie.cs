@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Report
     /// Derived COM interfaces restate every inherited member in vtable order, so the base members
     /// must stay first and unchanged here; reordering or dropping one shifts every later slot.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("ACE44F83-23ED-4036-9FF0-064D455EFE48")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("ACE44F83-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxScene3DNamedPointSerie : IPrxScene3DPointSerie
     {
         /// <summary>

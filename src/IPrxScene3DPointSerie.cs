@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Report
     /// This interface repeats all of IPrxScene3DSerie first, in the same order, because COM
     /// inheritance in interop is expressed by redeclaring the base slots.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("ACE44F82-23ED-4036-9FF0-064D455EFE48"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE44F82-23ED-4036-9FF0-064D455EFE48"), ComImport]
     public interface IPrxScene3DPointSerie : IPrxScene3DSerie
     {
         /// <summary>

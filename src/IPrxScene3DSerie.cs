@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Report
     /// Root of the serie interfaces; its member order defines the leading vtable slots that the
     /// point, named point and surface interfaces repeat.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("ACE44F81-23ED-4036-9FF0-064D455EFE48")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("ACE44F81-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxScene3DSerie
     {
         [DispId(100), ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]

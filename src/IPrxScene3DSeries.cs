@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Report
     /// Collection of scene series; it derives from IEnumerable so foreach works over the COM
     /// enumerator.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("ACE44F86-23ED-4036-9FF0-064D455EFE48")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("ACE44F86-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxScene3DSeries : IEnumerable
     {
         /// <summary>
@@ -47,10 +47,10 @@ namespace Dorlalix.P5.Interop.Report
         [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall)]
         void Clear();
         /// <summary>
-        /// DispId -4 is the COM NewEnum slot and TypeLibFunc 1 hides it; the custom marshaler turns
+        /// DispId -4 is the COM NewEnum slot and TypeLibFunc FRestricted hides it; the custom marshaler turns
         /// the native IEnumVARIANT into an IEnumerator.
         /// </summary>
-        [DispId(-4), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         /// <summary>

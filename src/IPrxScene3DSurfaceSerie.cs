@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Report
     /// Surface serie adds nothing over the base serie; its members repeat the base ones so the
     /// vtable lines up.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("ACE44F84-23ED-4036-9FF0-064D455EFE48")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE44F84-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxScene3DSurfaceSerie : IPrxScene3DSerie
     {
         [ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY"), DispId(100)]

@@ -12,10 +12,10 @@ namespace Dorlalix.P5.Interop.Report {
     
     
     /// <summary>
-    /// Flags 4160 mark the interface as dual and dispatchable, so callers can bind either through
+    /// The flags mark the interface as dual and dispatchable, so callers can bind either through
     /// the vtable or late through IDispatch using the DispIds below.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44F92-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IPrxSheets : IEnumerable {
@@ -75,11 +75,11 @@ namespace Dorlalix.P5.Interop.Report {
         void Clear();
         
         /// <summary>
-        /// TypeLibFunc(1) marks this member as restricted, so it stays hidden from scripting
+        /// TypeLibFunc(TypeLibFuncFlags.FRestricted) marks this member as restricted, so it stays hidden from scripting
         /// browsers, but the vtable slot still has to stay in place.
         /// </summary>
         [DispId(8)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         IPrxSheet FindById([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
@@ -102,7 +102,7 @@ namespace Dorlalix.P5.Interop.Report {
         /// enumerator.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f1" +
             "1d50a3a")]
@@ -116,9 +116,9 @@ namespace Dorlalix.P5.Interop.Report {
     }
     
     /// <summary>
-    /// Flags 4160 make the interface dual and dispatchable, like the collection interface above.
+    /// The flags make the interface dual and dispatchable, like the collection interface above.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44F93-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IPrxSheet {
@@ -167,19 +167,19 @@ namespace Dorlalix.P5.Interop.Report {
         }
         
         /// <summary>
-        /// The Id accessors are restricted (TypeLibFunc(1)) but remain real vtable entries, so they
+        /// The Id accessors are restricted (TypeLibFunc(TypeLibFuncFlags.FRestricted)) but remain real vtable entries, so they
         /// cannot be removed.
         /// </summary>
         [DispId(102)]
         string Id {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(102)]
-            [TypeLibFunc(1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(102)]
-            [TypeLibFunc(1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
@@ -284,7 +284,7 @@ namespace Dorlalix.P5.Interop.Report {
         bool IsLoading {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(136)]
-            [TypeLibFunc(1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             get;
         }
         
@@ -349,7 +349,7 @@ namespace Dorlalix.P5.Interop.Report {
     /// The base interface for headers and footers. The sheet hands out IPrxSheetHeader for both
     /// Header and Footer.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44FB9-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IPrxSheetHeaderBase {
@@ -402,7 +402,7 @@ namespace Dorlalix.P5.Interop.Report {
     /// therefore redeclares every base member with new, first and in the same order, before adding
     /// its own.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44FBB-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IPrxSheetHeader : IPrxSheetHeaderBase {
@@ -476,7 +476,7 @@ namespace Dorlalix.P5.Interop.Report {
     /// One of the three header or footer sections (Left, Center, Right) that the header base
     /// exposes.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44FB8-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IPrxSheetHeaderPart {

@@ -8,13 +8,13 @@ namespace Dorlalix.P5.Interop.Report
     /// <summary>
     /// COM interop definition of a report slice. Member order and DispIds must match the native
     /// vtable and dispatch table, because a dual interface binds early by slot position, so new
-    /// members go only at the end. TypeLibType 4160 combines the dual and automation-compatible
+    /// members go only at the end. TypeLibType combines the dual and dispatchable
     /// flags.
     /// </summary>
     [ComImport,
      Guid("ACE44F2C-23ED-4036-9FF0-064D455EFE48"),
      InterfaceType(ComInterfaceType.InterfaceIsDual),
-     TypeLibType(4160)]
+     TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPrxSlice
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace Dorlalix.P5.Interop.Report
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
         void Execute();
 
-        [DispId(5), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1)]
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void ClearExecutionCache();
 
         /// <summary>
@@ -48,10 +48,10 @@ namespace Dorlalix.P5.Interop.Report
         Dorlalix.P5.Interop.Dimensions.IDimSelectionSet Selection { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         /// <summary>
-        /// TypeLibFunc 1 marks this member hidden in the type library. The optional Options
+        /// TypeLibFunc FRestricted marks this member hidden in the type library. The optional Options
         /// defaults to 0, and callers from C# 2.0 must still pass it explicitly.
         /// </summary>
-        [DispId(8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1)]
+        [DispId(8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Dorlalix.P5.Interop.Cubes.ICubeInstanceStorage CreateStorage([In] int Options = 0);
 
@@ -71,12 +71,12 @@ namespace Dorlalix.P5.Interop.Report
         /// A property with a parameter is exposed as a get_ method marked SpecialName. Index is
         /// passed by reference, so the callee may write a value back.
         /// </summary>
-        [DispId(106), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc((short)1)]
+        [DispId(106), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: ComAliasName("Dorlalix.P5.Interop.Report.PrxHeaderDisposition")]
         PrxHeaderDisposition get_DimDisposition([In] int DimKey, [In, Out] ref int Index);
 
         [DispId(210)]
-        int MaxSyncIndex { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1)] get; }
+        int MaxSyncIndex { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; }
 
         /// <summary>
         /// DispIds are not sequential across members (102..107, 120, 210...), and each must keep
@@ -101,7 +101,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Sheet is marshaled as a raw IUnknown, so any COM object is accepted and its actual type
         /// is checked only on the native side.
         /// </summary>
-        [DispId(140), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1)]
+        [DispId(140), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IPrxExecuteView CreateView([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Drawing.GxRect Rect, [In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Dimensions.IDimSelectionSet Selection, [In, MarshalAs(UnmanagedType.IUnknown)] object Sheet);
 
@@ -115,14 +115,14 @@ namespace Dorlalix.P5.Interop.Report
         [DispId(230)]
         bool IsAggregationEnabled { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
-        [DispId(232), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc((short)1)]
+        [DispId(232), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         bool get_DimAggregationEnabled([In] int DimKey);
 
         [DispId(236)]
-        Dorlalix.P5.Interop.Matrix.IMatrix FixedMatrix { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        Dorlalix.P5.Interop.Matrix.IMatrix FixedMatrix { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(238)]
-        bool IsMatrixAggregated { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1)] get; }
+        bool IsMatrixAggregated { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; }
 
         [DispId(240), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -131,7 +131,7 @@ namespace Dorlalix.P5.Interop.Report
         [DispId(242)]
         IPrxDataSource DataSource { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
-        [DispId(107), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc((short)1)]
+        [DispId(107), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Dorlalix.P5.Interop.Dimensions.IDimSelectionSet get_Selection2([In] int State);
 
@@ -142,7 +142,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Returns a matrix and writes back through State. That value has the same int type that
         /// get_Selection2 takes.
         /// </summary>
-        [DispId(246), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1)]
+        [DispId(246), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Dorlalix.P5.Interop.Matrix.IMatrix Execute2([In] int Options, [In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Dimensions.IDimSelectionSet Sel, [In, Out] ref int State);
 

@@ -12,7 +12,7 @@ namespace Dorlalix.P5.Interop.Report
     [ComImport,
      Guid("ACE44FC6-23ED-4036-9FF0-064D455EFE48"),
      InterfaceType(ComInterfaceType.InterfaceIsDual),
-     TypeLibType(4160)]
+     TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPrxSliceDimension
     {
         [DispId(200), ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]
@@ -99,9 +99,9 @@ namespace Dorlalix.P5.Interop.Report
         /// value, not a position.
         /// </summary>
         [IndexerName("Dimension2"), DispId(232)]
-        Dorlalix.P5.Interop.Dimensions.IDimInstance this[[In] int Options] { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        Dorlalix.P5.Interop.Dimensions.IDimInstance this[[In] int Options] { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
-        [DispId(234), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc((short)1)]
+        [DispId(234), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Dorlalix.P5.Interop.Dimensions.IDimSelection get_Selection2([In] int Options);
 

@@ -13,14 +13,14 @@ namespace Dorlalix.P5.Interop.Report
     [ComImport,
      Guid("ACE44FC7-23ED-4036-9FF0-064D455EFE48"),
      InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPrxSliceDimensions : IEnumerable
     {
         /// <summary>
         /// DispId -4 is DISPID_NEWENUM. The custom marshaler wraps the native IEnumVARIANT as a
         /// .NET IEnumerator, and "new" hides the inherited method so that this version is used.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
 

@@ -21,12 +21,12 @@ namespace Dorlalix.P5.Interop.Report
 
     /// <summary>
     /// Event sink implemented by managed code and called by the platform; as an IUnknown-based
-    /// interface (InterfaceType 1), the member order is the vtable layout and must not be changed.
+    /// interface (InterfaceIsIUnknown), the member order is the vtable layout and must not be changed.
     /// </summary>
     [ComImport]
-    [TypeLibType(0x300)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
     [Guid("ACE44F31-23ED-4036-9FF0-064D455EFE48")]
-    [InterfaceType(1)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPrxSliceEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -39,7 +39,7 @@ namespace Dorlalix.P5.Interop.Report
     /// </summary>
     [ComImport]
     [Guid("ACE44F30-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPrxSliceHeader : IPrxSliceDimensions
     {
         /// <summary>
@@ -49,7 +49,7 @@ namespace Dorlalix.P5.Interop.Report
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         IEnumerator GetEnumerator();
         [DispId(0xc9)]
         int Count { [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -75,11 +75,11 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [DispId(300)]
         [ComAliasName("Dorlalix.P5.Interop.Report.PrxHeaderDisposition")]
-        PrxHeaderDisposition Disposition { [DispId(300), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)] [return: ComAliasName("Dorlalix.P5.Interop.Report.PrxHeaderDisposition")] get; }
+        PrxHeaderDisposition Disposition { [DispId(300), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: ComAliasName("Dorlalix.P5.Interop.Report.PrxHeaderDisposition")] get; }
     }
 
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44F2F-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxSlices : IEnumerable
     {
@@ -113,7 +113,7 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IEnumerator GetEnumerator();
         [DispId(10)]
@@ -125,7 +125,7 @@ namespace Dorlalix.P5.Interop.Report
         [MethodImpl(MethodImplOptions.InternalCall)]
         IPrxSlice FindByName([In] [MarshalAs(UnmanagedType.BStr)] string Name);
         [DispId(14)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IPrxSlice FindById([In] [MarshalAs(UnmanagedType.BStr)] string Id);
@@ -143,26 +143,26 @@ namespace Dorlalix.P5.Interop.Report
     /// platform expects.
     /// </summary>
     [ComImport]
-    [TypeLibType(0x300)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
     [Guid("ACE44FB1-23ED-4036-9FF0-064D455EFE48")]
-    [InterfaceType(1)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPrxTabObjectEx
     {
         [DispId(100)]
         int KeyEx { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnEventEx([In] int Event, [In] int State, [In] [MarshalAs(UnmanagedType.IUnknown)] object Argument);
     }
 
     /// <summary>
-    /// Dispatch-only event interface (InterfaceType 2): callbacks arrive through IDispatch by
+    /// Dispatch-only event interface (InterfaceIsIDispatch): callbacks arrive through IDispatch by
     /// DispId, so the DispId values, not the method order, must stay as declared.
     /// </summary>
     [ComImport]
-    [TypeLibType(0x1200)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FRestricted)]
     [Guid("ACE44FBF-23ED-4036-9FF0-064D455EFE48")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IPrxTabObjectExEvents
     {
         /// <summary>
@@ -174,7 +174,7 @@ namespace Dorlalix.P5.Interop.Report
     }
 
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44F95-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxTable
     {
@@ -185,7 +185,7 @@ namespace Dorlalix.P5.Interop.Report
     }
 
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44F96-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxTableDataBinding
     {
@@ -217,11 +217,11 @@ namespace Dorlalix.P5.Interop.Report
         /// not be closed.
         /// </summary>
         [DispId(140)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AddView([In] [MarshalAs(UnmanagedType.Interface)] IPrxExecuteView Value);
         [DispId(0x8e)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool RemoveView([In] [MarshalAs(UnmanagedType.Interface)] IPrxExecuteView View);
     }
@@ -232,8 +232,8 @@ namespace Dorlalix.P5.Interop.Report
     /// </summary>
     [ComImport]
     [Guid("ACE44F90-23ED-4036-9FF0-064D455EFE48")]
-    [InterfaceType(1)]
-    [TypeLibType(0x300)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
     public interface IPrxTableEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -244,7 +244,7 @@ namespace Dorlalix.P5.Interop.Report
 
     [ComImport]
     [Guid("ACE44FDF-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPrxTableIsland : INamedEntity
     {
         /// <summary>
@@ -324,7 +324,7 @@ namespace Dorlalix.P5.Interop.Report
     }
 
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44FE6-23ED-4036-9FF0-064D455EFE48")]
     public interface IPrxTableIslandField
     {

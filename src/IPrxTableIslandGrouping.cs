@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Report
 	/// </summary>
 	[ComImport]
 	[Guid("ACE44FE4-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IPrxTableIslandGrouping
 	{
 		/// <summary>
@@ -22,7 +22,7 @@ namespace Dorlalix.P5.Interop.Report
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(92)]
-			[TypeLibFunc(1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[return: ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]
 			get;
 		}

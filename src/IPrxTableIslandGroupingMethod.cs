@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Report
 	/// </summary>
 	[ComImport]
 	[Guid("ACE44FE7-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IPrxTableIslandGroupingMethod
 	{
 		[DispId(100)]

@@ -12,7 +12,7 @@ namespace Dorlalix.P5.Interop.Report
 	/// </summary>
 	[ComImport]
 	[Guid("ACE44FE5-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IPrxTableIslandGroupings : IEnumerable
 	{
 		[DispId(0)]
@@ -56,19 +56,19 @@ namespace Dorlalix.P5.Interop.Report
 		/// Dispatch ID -4 is the standard COM enumerator member. The custom marshaler wraps
 		/// IEnumVARIANT in a .NET IEnumerator.
 		/// </summary>
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(112)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		IPrxTableIslandGrouping FindByKey([In][ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Key);
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(116)]
 		bool RemoveByKey([In][ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Key);

@@ -12,7 +12,7 @@ namespace Dorlalix.P5.Interop.Report
 	/// </summary>
 	[ComImport]
 	[Guid("ACE44FE0-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IPrxTableIslandLayout : IEnumerable
 	{
 		/// <summary>
@@ -58,19 +58,19 @@ namespace Dorlalix.P5.Interop.Report
 		/// The marshaler turns the COM IEnumVARIANT into IEnumerator. It is declared with new
 		/// because it hides IEnumerable.GetEnumerator.
 		/// </summary>
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(112)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		IPrxTableIslandLayoutRow FindByKey([In][ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Key);
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(116)]
 		bool RemoveByKey([In][ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Key);

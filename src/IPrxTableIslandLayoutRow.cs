@@ -6,11 +6,11 @@ namespace Dorlalix.P5.Interop.Report
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Declaration order fixes the vtable slots of this dual interface (TypeLibType 0x1040 is dual
+    /// Declaration order fixes the vtable slots of this dual interface (TypeLibType marks it dual
     /// and dispatchable). Inserting or reordering members here shifts every later slot, so native
     /// calls land on the wrong method.
     /// </summary>
-    [ComImport, Guid("ACE44FE1-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE44FE1-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPrxTableIslandLayoutRow : IEnumerable
     {
         /// <summary>
@@ -18,7 +18,7 @@ namespace Dorlalix.P5.Interop.Report
         /// RemoveByKey, so those arguments must use the same unsigned type.
         /// </summary>
         [DispId(0x5c), ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]
-        uint Key { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x5c), TypeLibFunc((short) 1)] [return: ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] get; }
+        uint Key { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x5c), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] get; }
 
         /// <summary>
         /// DispId(0) makes the indexer the default member for late-bound callers. IndexerName only
@@ -45,13 +45,13 @@ namespace Dorlalix.P5.Interop.Report
         /// DispId(-4) is the standard new-enum member. The custom marshaler wraps the returned
         /// IEnumVARIANT as an IEnumerator, which is what lets foreach over the row work.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x70), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x70), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IPrxTableIslandLayoutCell FindByKey([In, ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Key);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x74), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x74), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         bool RemoveByKey([In, ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Key);
 
         /// <summary>

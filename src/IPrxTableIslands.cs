@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Report
     /// A dual interface like IPrxTableIslandLayoutRow, so the vtable order below must stay as
     /// declared. It adds access to the owning report and lookup by string Id.
     /// </summary>
-    [ComImport, Guid("ACE44FDE-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE44FDE-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPrxTableIslands : IEnumerable
     {
         [DispId(0x66)]
@@ -33,9 +33,9 @@ namespace Dorlalix.P5.Interop.Report
         [DispId(110), MethodImpl(MethodImplOptions.InternalCall)]
         void Clear();
         /// <summary>
-        /// Restricted member (TypeLibFunc 1) that backs foreach through the enum-variant marshaler.
+        /// Restricted member (TypeLibFunc FRestricted) that backs foreach through the enum-variant marshaler.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0x70), MethodImpl(MethodImplOptions.InternalCall)]

@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Report
     /// Derives from INamedEntity yet declares Key, Id and Name itself with DispIds 10 to 12. These
     /// declarations must keep their position for the vtable to line up.
     /// </summary>
-    [ComImport, Guid("ACE44FDD-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE44FDD-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPrxTableSource : INamedEntity
     {
         [DispId(10), ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]

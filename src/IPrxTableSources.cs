@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Report
     /// In this collection Count, Add and the other members use DispIds 0x66 to 0x6c. That numbering
     /// differs from IPrxTableIslands, so DispIds must not be copied between the two interfaces.
     /// </summary>
-    [ComImport, Guid("ACE44FDC-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE44FDC-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPrxTableSources : IEnumerable
     {
         [DispId(0x65)]
@@ -39,7 +39,7 @@ namespace Dorlalix.P5.Interop.Report
         /// The restricted enumerator sits in the middle of the declaration order, and moving it
         /// would change the slots of FindById.
         /// </summary>
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0x6c), MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Report
     /// Unlike the table collections, this interface does not derive from IEnumerable and numbers
     /// its members 2, 4, 6.
     /// </summary>
-    [ComImport, Guid("ACE44F14-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE44F14-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPrxTextField
     {
         [DispId(2)]

@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Report
     /// negative and must match the DispIds of the same methods in the sibling event-args
     /// interfaces.
     /// </summary>
-    [ComImport, Guid("ACE44F6F-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE44F6F-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IReportAfterEditEventArgs : IReportCellEventArgs
     {
         [DispId(-500), MethodImpl(MethodImplOptions.InternalCall)]

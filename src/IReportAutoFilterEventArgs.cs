@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Report
     /// <summary>
     /// Column-level event arguments, so the Create methods take a column but no row.
     /// </summary>
-    [ComImport, Guid("ACE44F73-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE44F73-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IReportAutoFilterEventArgs : IReportColumnEventArgs
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-500)]

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Report
     /// Cell-level arguments created before a change is applied. They share the CreateArgs and
     /// CreateReportCellArgs shapes of the after-edit arguments.
     /// </summary>
-    [ComImport, Guid("ACE44F72-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE44F72-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IReportBeforeCellChangeEventArgs : IReportCellEventArgs
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-500)]

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Report
     /// Интерфейс аргументов события, связанного с обработкой источника данных
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44F65-23ED-4036-9FF0-064D455EFE48")]
     public interface IUiPrxDataIslandEventArgs : IUiReportBaseEventArgs
     {

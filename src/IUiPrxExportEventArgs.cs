@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Report
     /// Интерфейс аргументов события, связанного с экспортом отчета
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44F74-23ED-4036-9FF0-064D455EFE48")]
     public interface IUiPrxExportEventArgs : IUiPrxReportEventArgs
     {

@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Report
     /// </summary>
     [ComImport]
     [Guid("ACE44F61-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IUiPrxReportEventArgs : IUiReportBaseEventArgs
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace Dorlalix.P5.Interop.Report
     /// </summary>
     [ComImport]
     [Guid("ACE45026-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IUiReport : IUiMetabaseObject
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace Dorlalix.P5.Interop.Report
         /// XML-элемент, в которой сохранить отчет
         /// </param>
         [DispId(105)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Save([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
 
@@ -33,7 +33,7 @@ namespace Dorlalix.P5.Interop.Report
         /// <param name="XMLEl">
         /// XML-элемент, из которого загрузить отчет
         /// </param>
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(106)]
         void Load([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
@@ -44,7 +44,7 @@ namespace Dorlalix.P5.Interop.Report
         /// <param name="Child">
         /// Дочерний компонент
         /// </param>
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(107)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AddChild([In][MarshalAs(UnmanagedType.Interface)] IComponent Child);
@@ -56,7 +56,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Дочерний компонент
         /// </param>
         [DispId(108)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RemoveChild([In][MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
@@ -67,7 +67,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Объект Fore
         /// </param>
         [DispId(110)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void BindComponents([In][MarshalAs(UnmanagedType.Interface)] IForeObject ForeObject);
 
@@ -81,7 +81,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Обработчик события
         /// </returns>
         [DispId(111)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         string GetEvent([In] int EventDispId);
@@ -99,7 +99,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Обработчик события
         /// </param>
         [DispId(152)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetEvent([In] int EventDispId, [In][MarshalAs(UnmanagedType.BStr)] string EventName, [In][MarshalAs(UnmanagedType.BStr)] string EventValue);
 
@@ -109,7 +109,7 @@ namespace Dorlalix.P5.Interop.Report
         /// <param name="SuperParent">
         /// Родитель компонентов
         /// </param>
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(113)]
         void ResolveNames([In][MarshalAs(UnmanagedType.Interface)] IComponent SuperParent);
@@ -123,7 +123,7 @@ namespace Dorlalix.P5.Interop.Report
         /// <returns>
         /// Компонент
         /// </returns>
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(114)]
@@ -134,7 +134,7 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(116)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void AfterLoad();
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Освобождать компонент, получаемый методом getComponent
         /// </param>
         [DispId(118)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FreeConnectionPoint([In] bool DoFreeComponent);
 
@@ -152,7 +152,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Событие происходит перед тем, как будут созданы все объекты
         /// </summary>
         [DispId(151)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void BeforeLoad();
 
@@ -164,7 +164,7 @@ namespace Dorlalix.P5.Interop.Report
         /// </param>
         [DispId(153)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void SetParent([In][MarshalAs(UnmanagedType.Interface)] IControl Parent);
 
         /// <summary>
@@ -172,14 +172,14 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [DispId(154)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void SaveChildList();
 
         /// <summary>
         /// Пост инициализация
         /// </summary>
         [DispId(155)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AfterCreateForm();
 
@@ -192,7 +192,7 @@ namespace Dorlalix.P5.Interop.Report
         /// <returns>
         /// Наличие события
         /// </returns>
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(156)]
         bool CheckEventAvailable([In] int EventDispId);
@@ -206,7 +206,7 @@ namespace Dorlalix.P5.Interop.Report
         /// <param name="Cancel">
         /// Признак отмены останова
         /// </param>
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(158)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void TestDefault([In][Out] ref bool Default, [In][Out] ref bool Cancel);
@@ -214,7 +214,7 @@ namespace Dorlalix.P5.Interop.Report
         /// <summary>
         /// Останов обработки данных в объектах внутри / после обработки события
         /// </summary>
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(159)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void LockChildsUpdate();
@@ -223,14 +223,14 @@ namespace Dorlalix.P5.Interop.Report
         /// Возобновление обработки данных в объектах внутри / после обработки события
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(160)]
         void UnlockChildsUpdate();
 
         /// <summary>
         /// Освобождение объекта
         /// </summary>
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(161)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnBeforeFree();

@@ -26,7 +26,7 @@ namespace Dorlalix.P5.Interop.Report
 	/// library exactly, since the engine dispatches events by DispId, not by method name.
 	/// </summary>
 	[Guid("ACE45027-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[ComImport]
 	public interface IUiReportEvents : IUiMetabaseObjectEvents
 	{

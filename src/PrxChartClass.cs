@@ -17,25 +17,25 @@ namespace Dorlalix.P5.Interop.Report
     /// Runtime callable wrapper for a coclass. ComImport with no method bodies means every member
     /// below is supplied by the runtime and forwards to the registered object, so nothing can be
     /// implemented in managed code here. Instances need the class registered under this Guid.
-    /// ClassInterface value 0 (None) means no class interface is generated, so callers reach
-    /// members only through the listed interfaces. TypeLibType value 2 marks the coclass as
+    /// ClassInterface None means no class interface is generated, so callers reach
+    /// members only through the listed interfaces. TypeLibType FCanCreate marks the coclass as
     /// creatable.
     /// </summary>
-    [Guid("ACE44FFC-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("ACE44FFC-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class PrxChartClass : IPrxChart, PrxChart, ITabObjectExtension, IChart
     {
         /// <summary>
-        /// TypeLibFunc value 1 (FRestricted) hides this from scripting or late-bound callers,
+        /// TypeLibFunc FRestricted hides this from scripting or late-bound callers,
         /// though early-bound managed code can still call it. DispId 137 fixes its IDispatch
         /// identity, so it must not be renumbered.
         /// </summary>
-        [DispId(137), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(137), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void BeginUpdate();
         /// <summary>
         /// Restricted and fixed at DispId 138, like BeginUpdate. Each BeginUpdate is expected to be
         /// paired with this call.
         /// </summary>
-        [DispId(138), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [DispId(138), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void EndUpdate();
         /// <summary>
         /// DispId 112 is the dispatch identity a late-bound caller uses. SerieIndex goes across as
@@ -133,7 +133,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Write-only: no getter is declared, so the flag cannot be read back through this class.
         /// It is also restricted from late-bound use.
         /// </summary>
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         public virtual extern void set_NeedDraw([In] bool A_1);
         [return: ComAliasName("Dorlalix.P5.Interop.Chart.ChartOrientation")]
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -249,26 +249,26 @@ namespace Dorlalix.P5.Interop.Report
         /// The device context travels as an int aliased to OLE_HANDLE, which holds only 32 bits of
         /// a handle value.
         /// </summary>
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void DrawOnDC([In, ComAliasName("stdole.OLE_HANDLE")] int DeviceContext, [In] int x, [In] int y, [In] int width, [In] int height);
         /// <summary>
         /// Separate slot for IChart.Draw with the same signature as the public Draw. A call through
         /// an IChart reference reaches this slot, and a call on the class reaches the public one.
         /// Both forward to the COM object.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         extern void IChart.Draw([In, MarshalAs(UnmanagedType.Interface)] GxGraphics Graphics, [In, MarshalAs(UnmanagedType.Interface)] GxRectF Rect);
         /// <summary>
         /// Restricted from late-bound use. The returned window handle is not managed by this
         /// wrapper.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern IntPtr CreateWnd([In] IntPtr ParentWnd, [In, MarshalAs(UnmanagedType.Interface)] GxRect Rect, [In] double Scale);
         /// <summary>
         /// Explicit IChart property that sits beside the public get_/set_UseBitmapCache pair. Both
         /// reach the same COM object, but a cast decides which interface slot is called.
         /// </summary>
-        extern bool IChart.UseBitmapCache { [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        extern bool IChart.UseBitmapCache { [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
         /// <summary>
         /// FileName is sent as a BSTR. Width, height and Dpi are passed unchecked, so any
         /// validation happens in the COM object.
@@ -279,21 +279,21 @@ namespace Dorlalix.P5.Interop.Report
         /// Restricted. Format is a BSTR chosen by the caller, and the stream is marshalled like
         /// Save's.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SaveImageToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream, [In, MarshalAs(UnmanagedType.BStr)] string Format, [In] int width, [In] int height, [In] double Dpi);
         /// <summary>
         /// Restricted. Width and height are doubles here, unlike the int sizes used by the image
         /// export methods.
         /// </summary>
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void DisplayTemporary([In, MarshalAs(UnmanagedType.BStr)] string WindowName, [In] double width, [In] double height);
         /// <summary>
         /// Restricted property pair. The supplier is passed as a COM interface in both directions.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), SpecialName]
         public virtual extern IChartDataSupplier get_DataSupplier();
-        [SpecialName, TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void set_DataSupplier([In, MarshalAs(UnmanagedType.Interface)] IChartDataSupplier Result);
         /// <summary>
         /// Read-only here. It sits beside the separately settable Modified and IsDirty flags.
@@ -307,13 +307,13 @@ namespace Dorlalix.P5.Interop.Report
         /// <summary>
         /// Public loader that takes only a stream, unlike Load, which also takes an IUnknown.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Value);
         /// <summary>
         /// IChart's own SaveToStream slot. The public SaveToStream with the same shape serves the
         /// other interfaces, and the COM object receives the call either way.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         extern void IChart.SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Value);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         public virtual extern bool get_EnableHyperlinks();
@@ -336,9 +336,9 @@ namespace Dorlalix.P5.Interop.Report
         /// <summary>
         /// Restricted. get_IsAlignObjectsAvailable below is the matching query.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void AlignInternalObjects([In, ComAliasName("Dorlalix.P5.Interop.Chart.ChartInternalObjectsAlign")] ChartInternalObjectsAlign Value);
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         public virtual extern bool get_IsAlignObjectsAvailable();
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool get_UseZeroSubstitution();
@@ -373,13 +373,13 @@ namespace Dorlalix.P5.Interop.Report
         /// <summary>
         /// Restricted. The rectangle is passed as a COM interface.
         /// </summary>
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Initialize([In, MarshalAs(UnmanagedType.Interface)] GxRectF Value);
         /// <summary>
         /// Restricted. Returns a raw native pointer as IntPtr, with no lifetime management on the
         /// managed side.
         /// </summary>
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         public virtual extern IntPtr get_InternalObject();
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool get_UseSignatureHint();
@@ -402,7 +402,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Restricted read-only accessor, with no setter declared.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), SpecialName]
         public virtual extern IChartAggregator get_Aggregator();
         /// <summary>
         /// The edited series is an int index passed through without range checks.
@@ -423,7 +423,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Explicit IChart property. It stands beside the public get_/set_InExtPDFExporter pair in
         /// the same way UseBitmapCache does.
         /// </summary>
-        extern bool IChart.InExtPDFExporter { [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        extern bool IChart.InExtPDFExporter { [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
         [return: ComAliasName("Dorlalix.P5.Interop.Chart.ChartDecorationType")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         public virtual extern ChartDecorationType get_DecorationType();
@@ -447,14 +447,14 @@ namespace Dorlalix.P5.Interop.Report
         /// Restricted. It has the same optional null Scale as SaveXAMLToFile, with the stream
         /// marshalled like Save's.
         /// </summary>
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SaveXAMLToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Value, [In, MarshalAs(UnmanagedType.Interface)] GxRectF Rect, [Optional, DefaultParameterValue(null), In, MarshalAs(UnmanagedType.Interface)] GxSizeF Scale);
         /// <summary>
         /// Restricted property pair. MakeBlackAndWhite below is a separate, unrestricted method.
         /// </summary>
-        [SpecialName, TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool get_BlackAndWhite();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void set_BlackAndWhite([In] bool Result);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool get_SuppressSpaceTick();
@@ -474,7 +474,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Write-only and restricted. There is no getter, so the callback currently set cannot be
         /// read back.
         /// </summary>
-        [SpecialName, TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void set_ChartReporterCallback([In, MarshalAs(UnmanagedType.Interface)] IChartReporterCallback A_1);
     }
 }

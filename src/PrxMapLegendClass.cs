@@ -111,11 +111,11 @@ namespace Dorlalix.P5.Interop.Report {
         public virtual extern System.IntPtr ActivateWithBackground([System.Runtime.InteropServices.In()] System.IntPtr ParentWnd, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dorlalix.P5.Interop.Drawing.GxRect Rect, [System.Runtime.InteropServices.In()] double Scale, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dorlalix.P5.Interop.Drawing.GxBitmap BackgroundBitmap);
         
         /// <summary>
-        /// TypeLibFunc flag 1 marks this member as restricted in the type library, so COM clients
+        /// The TypeLibFunc flag FRestricted marks this member as restricted in the type library, so COM clients
         /// such as script hosts do not see it. It stays callable from managed code.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void set_NeedDraw([System.Runtime.InteropServices.In()] bool A_1);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -177,7 +177,7 @@ namespace Dorlalix.P5.Interop.Report {
         /// Size has a getter only. It is derived by the component and cannot be set from here.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern Dorlalix.P5.Interop.Drawing.GxSizeF get_Size();
         
@@ -284,7 +284,7 @@ namespace Dorlalix.P5.Interop.Report {
         public virtual extern void set_IsDirty([System.Runtime.InteropServices.In()] bool Result);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern Dorlalix.P5.Interop.Map.IMapAggregator get_Aggregator();
         
@@ -293,15 +293,15 @@ namespace Dorlalix.P5.Interop.Report {
         /// the type library. No lifetime management is done on the managed side.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern System.IntPtr get_InternalObject();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void set_InternalObject([System.Runtime.InteropServices.In()] System.IntPtr Result);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void LoadFromStream([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler))] System.IO.Stream Stream);
         
         /// <summary>
@@ -309,7 +309,7 @@ namespace Dorlalix.P5.Interop.Report {
         /// the report interface, and the two are reached through different interface references.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         extern void Dorlalix.P5.Interop.Map.IMapLegend.SaveToStream([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler))] System.IO.Stream Stream);
         
         /// <summary>
@@ -318,10 +318,10 @@ namespace Dorlalix.P5.Interop.Report {
         /// </summary>
         extern bool Dorlalix.P5.Interop.Map.IMapLegend.UseBitmapCache {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
             get;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }

@@ -13,7 +13,7 @@ namespace Dorlalix.P5.Interop.Report
 	/// the native object, so the signatures and attributes must match the type library exactly or
 	/// calls land on the wrong slot.
 	/// </summary>
-	[Guid("ACE44FFB-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+	[Guid("ACE44FFB-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
 	public class PrxPictureClass : IPrxPicture, PrxPicture, ITabObjectExtension
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -87,7 +87,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Write-only and marked as a hidden type library function (flag 1).
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, TypeLibFunc((short) 1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void set_NeedDraw([In] bool A_1);
 	}
 }

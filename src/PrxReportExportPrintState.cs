@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Report
 	/// <summary>
 	/// Flag values (powers of two) can be combined bitwise.
 	/// </summary>
-	[TypeLibType((short) 512), Guid("ACE44F38-23ED-4036-9FF0-064D455EFE48")]
+	[TypeLibType(TypeLibTypeFlags.FRestricted), Guid("ACE44F38-23ED-4036-9FF0-064D455EFE48")]
 	public enum PrxReportExportPrintState
 	{
 		prepsUnknown = 0,

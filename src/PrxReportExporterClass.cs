@@ -12,7 +12,7 @@ namespace Dorlalix.P5.Interop.Report
 	/// IExporter versions are separate explicit slots without DispIds; late-bound callers and
 	/// interface callers reach different entries.
 	/// </summary>
-	[TypeLibType((short) 2), Guid("ACE456E1-23ED-4036-9FF0-064D455EFE48"), ComImport, ClassInterface((short) 0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("ACE456E1-23ED-4036-9FF0-064D455EFE48"), ComImport, ClassInterface(ClassInterfaceType.None)]
 	public class PrxReportExporterClass : IPrxReportExporter, PrxReportExporter, IExporter
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(30)]
@@ -21,7 +21,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// Hidden from type library browsers (flag 1); the stream goes through
 		/// ForeIStreamMarshaler.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(40), TypeLibFunc((short) 1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(40), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void ExportToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(ForeIStreamMarshaler))] Stream Stream, [In, MarshalAs(UnmanagedType.BStr)] string FormatTag);
 		/// <summary>
 		/// The batch pair carries DispIds 0x488 and 0x492; StartBatchCommand takes the same file
@@ -36,19 +36,19 @@ namespace Dorlalix.P5.Interop.Report
 		/// </summary>
 		extern IExportFormatList IExporter.Formats
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 		extern ExportFormat IExporter.DefaultFormat
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		extern void IExporter.ExportToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, MarshalAs(UnmanagedType.BStr)] string FormatTag);
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		extern void IExporter.ExportToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(ForeIStreamMarshaler))] Stream Stream, [In, MarshalAs(UnmanagedType.BStr)] string FormatTag);
 		/// <summary>
 		/// Encoding is typed as the CodePage enum aliased from the ForeSystem library, so the type
@@ -66,9 +66,9 @@ namespace Dorlalix.P5.Interop.Report
 		}
 		extern bool IExporter.ExportFromWeb
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			get;
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[param: In]
 			set;
 		}
@@ -91,10 +91,10 @@ namespace Dorlalix.P5.Interop.Report
 		/// </summary>
 		extern IExporterWarningCallback IExporter.WarningCallback
 		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[param: In, MarshalAs(UnmanagedType.Interface)]
 			set;
 		}

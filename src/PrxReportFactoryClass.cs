@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Report
 	/// <summary>
 	/// Factory coclass implementing the metabase object factory contract for reports.
 	/// </summary>
-	[ComImport, Guid("ACE44FFF-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ClassInterface((short) 0)]
+	[ComImport, Guid("ACE44FFF-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	public class PrxReportFactoryClass : IMetabaseObjectFactory, PrxReportFactory
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Report
 	/// <summary>
 	/// Flag values can be combined, e.g. 1|4 = 5 skips data sources and hides data islands.
 	/// </summary>
-	[TypeLibType((short) 512), Guid("ACE44F22-23ED-4036-9FF0-064D455EFE48")]
+	[TypeLibType(TypeLibTypeFlags.FRestricted), Guid("ACE44F22-23ED-4036-9FF0-064D455EFE48")]
 	public enum PrxReportLoadOption
 	{
 		prloNone = 0,

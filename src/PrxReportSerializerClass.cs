@@ -12,16 +12,16 @@ namespace Dorlalix.P5.Interop.Report
 	/// Serializer coclass; the stream overloads use two different marshalers, so they are not
 	/// interchangeable.
 	/// </summary>
-	[ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("ACE44FFD-23ED-4036-9FF0-064D455EFE48")]
+	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("ACE44FFD-23ED-4036-9FF0-064D455EFE48")]
 	public class PrxReportSerializerClass : IPrxReportSerializer, PrxReportSerializer
 	{
 		/// <summary>
 		/// Options is a raw int; the argument order here (options, stream, report) differs from
 		/// Load (options, metabase, stream).
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(100), TypeLibFunc((short) 1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(100), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void Save([In] int Options, [In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(ForeIStreamMarshaler))] Stream Stream, [In, MarshalAs(UnmanagedType.Interface)] IPrxReport Report);
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x65), TypeLibFunc((short) 1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x65), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IPrxReport Load([In] int Options, [In, MarshalAs(UnmanagedType.Interface)] IMetabase Metabase, [In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(ForeIStreamMarshaler))] Stream Stream);
 		/// <summary>

@@ -19,7 +19,7 @@ namespace Dorlalix.P5.Interop.Report
     [ComImport,
     Guid("ACE44F8A-23ED-4036-9FF0-064D455EFE48"),
     ClassInterface(ClassInterfaceType.None),
-    TypeLibType(2)]
+    TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class PrxShapeClass : IPrxShape, PrxShape, ITabObjectExtension, IWxShape
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -117,10 +117,10 @@ namespace Dorlalix.P5.Interop.Report
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IntPtr ActivateWithBackground([In] IntPtr ParentWnd, [In, MarshalAs(UnmanagedType.Interface)] GxRect Rect, [In] double Scale, [In, MarshalAs(UnmanagedType.Interface)] GxBitmap BackgroundBitmap);
         /// <summary>
-        /// Hidden in the type library by TypeLibFunc(1), and there is no matching getter.
+        /// Hidden in the type library by TypeLibFunc(TypeLibFuncFlags.FRestricted), and there is no matching getter.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [SpecialName]
         public virtual extern void set_NeedDraw([In] bool A_1);
         /// <summary>
@@ -147,17 +147,17 @@ namespace Dorlalix.P5.Interop.Report
         /// kept beyond the life of this COM object.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern IntPtr _GetInternalCppObject();
         /// <summary>
         /// SeparateLoad and SeparateSave pair the same way, and both use the same marshaler string
         /// as Load. Any change to that string has to be made in every stream member at once.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SeparateLoad([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SeparateSave([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
@@ -303,7 +303,7 @@ namespace Dorlalix.P5.Interop.Report
         public virtual extern void BringToFront();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SendToBack();
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Invalidate();
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Extension([In, MarshalAs(UnmanagedType.Interface)] IWxShapeExtension Result);
@@ -316,21 +316,21 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void CreateExtension([In, MarshalAs(UnmanagedType.BStr)] string ProgId);
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ShowFormatDialog([In] IntPtr Parent);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern bool HitTest([In, MarshalAs(UnmanagedType.Interface)] IWxView view, [In, MarshalAs(UnmanagedType.Interface)] GxPointF Point);
         /// <summary>
         /// The previous and new rectangles are passed together with the scale. The two flags tell
         /// whether the shape is being created and where the size change comes from.
         /// </summary>
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ArrangeShapeSizeByContainer([In, MarshalAs(UnmanagedType.Interface)] IWxView view, [In, MarshalAs(UnmanagedType.Interface)] GxRectF PrevRect, [In, MarshalAs(UnmanagedType.Interface)] GxRectF NewRect, [In] double Scale, [In] bool isCreating, [In] bool sizeIsChangingByFORE);
         /// <summary>
         /// SetModified is a method, while set_Modified is a property setter. Both take a bool, and
         /// they appear as separate members of the native interfaces.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SetModified([In] bool Value);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]

@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace Dorlalix.P5.Interop.Report
 {
 	/// <summary>
-	/// Collection of map scales; TypeLibType 4160 marks it dual and dispatchable, so members are
+	/// Collection of map scales; TypeLibType marks it dual and dispatchable, so members are
 	/// reached by vtable order and also by DispId.
 	/// </summary>
 	[ComImport]
 	[Guid("ACE44FB5-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IPrxMapScales : System.Collections.IEnumerable
 	{
 		[DispId(100)]
@@ -65,7 +65,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// Hidden from type-library browsers; DISPID_NEWENUM (-4) lets foreach work, and the custom
 		/// marshaler wraps the COM IEnumVARIANT as an IEnumerator.
 		/// </summary>
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -77,7 +77,7 @@ namespace Dorlalix.P5.Interop.Report
 	/// </summary>
 	[ComImport]
 	[Guid("ACE44FB6-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IPrxPageSettings : Tab.ITabPageSettings
 	{
 		[DispId(100)]
@@ -133,12 +133,12 @@ namespace Dorlalix.P5.Interop.Report
 		/// reads back.
 		/// </summary>
 		[DispId(104)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SaveTo([In][MarshalAs(UnmanagedType.Interface)] MsXml2.IXMLDOMElement Writer);
 
 		[DispId(105)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void LoadFrom([In][MarshalAs(UnmanagedType.Interface)] MsXml2.IXMLDOMElement Reader);
 
@@ -296,7 +296,7 @@ namespace Dorlalix.P5.Interop.Report
 	}
 	[ComImport]
 	[Guid("ACE44F9D-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IPrxPartialPersist
 	{
 		/// <summary>
@@ -304,12 +304,12 @@ namespace Dorlalix.P5.Interop.Report
 		/// call, so the stream must stay open until the call returns.
 		/// </summary>
 		[DispId(1610743808)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SaveToStreamStd([In] int Options, [In][MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream);
 
 		[DispId(1610743809)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void LoadFromStreamStd([In] int Options, [In][MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream);
 
@@ -327,11 +327,11 @@ namespace Dorlalix.P5.Interop.Report
 	}
 
 	/// <summary>
-	/// TypeLibType 4672 adds the nonextensible flag to dual and dispatchable, so late-bound callers
-	/// cannot attach extra members.
+	/// TypeLibType adds the restricted flag to dual and dispatchable, so the interface is hidden
+	/// from macro languages.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(4672)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FRestricted)]
 	[Guid("ACE44F99-23ED-4036-9FF0-064D455EFE48")]
 	public interface IPrxPrintDocumentHost
 	{
@@ -350,7 +350,7 @@ namespace Dorlalix.P5.Interop.Report
 	/// </summary>
 	[ComImport]
 	[Guid("ACE44FB7-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IPrxRange
 	{
 		[DispId(100)]
@@ -372,11 +372,11 @@ namespace Dorlalix.P5.Interop.Report
 		}
 	}
 	/// <summary>
-	/// InterfaceType 1 is IUnknown-only, so members are bound strictly by vtable order and the
+	/// InterfaceIsIUnknown makes it IUnknown-only, so members are bound strictly by vtable order and the
 	/// DispIds go unused for calls; do not reorder them.
 	/// </summary>
-	[InterfaceType(1)]
-	[TypeLibType(768)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
 	[ComImport]
 	[Guid("ACE44FA1-23ED-4036-9FF0-064D455EFE48")]
 	public interface IPrxRemoveSheetEx
@@ -404,9 +404,9 @@ namespace Dorlalix.P5.Interop.Report
 	/// <summary>
 	/// Details of a removed slice, also IUnknown-only, so member order must match the COM vtable.
 	/// </summary>
-	[InterfaceType(1)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("ACE44FA4-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(768)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
 	[ComImport]
 	public interface IPrxRemoveSliceEx
 	{

@@ -15,7 +15,7 @@ namespace Dorlalix.P5.Interop.Report;
 /// </summary>
 [ComImport]
 [ClassInterface(ClassInterfaceType.None)]
-[TypeLibType((short)0x0002)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [Guid("ACE450CF-23ED-4036-9FF0-064D455EFE48")]
 [ComSourceInterfaces("Dorlalix.P5.Interop.Report.IReportControlPanelEvents\0\0")]
 public class ReportControlPanelClass : IReportControlPanel, ReportControlPanel, IReportControlPanelEvents_Event

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Report;
 /// </summary>
 [ComImport]
 [ClassInterface(ClassInterfaceType.None)]
-[TypeLibType((short)0x0002)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [Guid("ACE456D1-23ED-4036-9FF0-064D455EFE48")]
 public class ReportProtectionFailEventArgsClass : IReportProtectionFailEventArgs, ReportProtectionFailEventArgs
 {
