@@ -38,16 +38,13 @@ namespace Dorlalix.P5.Interop.Report
 		{
 			// Runs lazily from an add method while the lock is held, both on the first
 			// subscription and again after the last sink was removed and the fields were cleared.
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint _ConnectionPoint;
 			// Interface identifier of the event interface whose connection point is requested.
 			// FindConnectionPoint fails if the container has no connection point for this
 			// identifier, and then no handler can be added.
-			Guid _uuidConnectionPointIID = new Guid(new byte[]{41,80,228,172,237,35,54,64,159,240,6,77,69,94,254,72});
-			// Get the connection point.
-			m_ConnectionPointContainer.FindConnectionPoint(ref _uuidConnectionPointIID, out _ConnectionPoint);
-			// Kept so that later removals can unadvise by cookie and release it when the last sink
-			// goes away.
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) _ConnectionPoint;
+			Guid _uuidConnectionPointIID = typeof(IReportBoxEvents).GUID;
+			// Get the connection point. It is kept so that later removals can unadvise by cookie
+			// and release it when the last sink goes away.
+			m_ConnectionPointContainer.FindConnectionPoint(ref _uuidConnectionPointIID, out m_ConnectionPoint);
 			// Create the sink helper array.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

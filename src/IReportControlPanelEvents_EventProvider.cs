@@ -51,14 +51,12 @@ namespace Dorlalix.P5.Interop.Report
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			// Interface identifier used to look up the connection point. It must be the event
 			// interface the sink helper implements, or advised sinks receive no calls.
-			Guid tmp=new Guid("ace44f01-23ed-4036-9ff0-064d455efe48");
+			Guid tmp = typeof(IReportControlPanelEvents).GUID;
 			// FindConnectionPoint throws a COMException if the container has no connection point
 			// for this identifier. Both fields then stay null and the add fails before advising.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out m_ConnectionPoint);
 			// Created only after the lookup succeeds, so a failed lookup leaves both fields null
 			// together.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

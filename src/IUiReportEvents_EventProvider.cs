@@ -36,20 +36,15 @@ namespace Dorlalix.P5.Interop.Report
         /// Hooks to the connection point
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-
-
             // This is the interface id of the event interface this provider sources. The component
             // is asked for the connection point that serves exactly this id.
-            Guid tmpGuid =  new Guid(new byte[] {0x27, 0x50, 0xE4, 0xAC, 0xED, 0x23, 0x36, 0x40, 0x9F, 0xF0, 0x06, 0x4D, 0x45, 0x5E, 0xFE, 0x48 } );
+            Guid tmpGuid = typeof(IUiReportEvents).GUID;
             // FindConnectionPoint reports an unsupported id through the COM error it returns,
             // which the interop layer turns into an exception. m_ConnectionPoint then stays null,
             // and the next add tries again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-
             // m_ConnectionPoint is set before the list. Both are non-null after a successful Init,
             // and the add methods use both right after.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out m_ConnectionPoint);
             // A fresh list is made on every Init. Init runs only while m_ConnectionPoint is null,
             // which is also when the list has been cleared, so no registered helper is lost.
             m_aEventSinkHelpers = new ArrayList();
