@@ -47,128 +47,128 @@ namespace Dorlalix.P5.Interop.Report {
         /// caller's thread with the arguments unchanged. An exception thrown by a handler is not
         /// caught here, so it propagates back to the caller through interop as a failure HRESULT.
         /// </summary>
-        public void OnBeforeExecuteReport(object A_1, Dorlalix.P5.Interop.Report.UiPrxReportCancelEventArgs A_2) {
+        public void OnBeforeExecuteReport(object Sender, Dorlalix.P5.Interop.Report.UiPrxReportCancelEventArgs Args) {
             if ((this.m_OnBeforeExecuteReportDelegate != null)) {
                 // For cancelable events the handler receives the same args object, so any cancel
                 // flag it sets is what the raiser sees when the call returns.
-                this.m_OnBeforeExecuteReportDelegate(A_1, A_2);
+                this.m_OnBeforeExecuteReportDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnAfterExecuteReport(object A_1, Dorlalix.P5.Interop.Report.UiPrxReportEventArgs A_2) {
+        public void OnAfterExecuteReport(object Sender, Dorlalix.P5.Interop.Report.UiPrxReportEventArgs Args) {
             if ((this.m_OnAfterExecuteReportDelegate != null)) {
-                this.m_OnAfterExecuteReportDelegate(A_1, A_2);
+                this.m_OnAfterExecuteReportDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnBeforeRecalcSheet(object A_1, Dorlalix.P5.Interop.Report.UiPrxSheetCancelEventArgs A_2) {
+        public void OnBeforeRecalcSheet(object Sender, Dorlalix.P5.Interop.Report.UiPrxSheetCancelEventArgs Args) {
             if ((this.m_OnBeforeRecalcSheetDelegate != null)) {
-                this.m_OnBeforeRecalcSheetDelegate(A_1, A_2);
+                this.m_OnBeforeRecalcSheetDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnAfterRecalcSheet(object A_1, Dorlalix.P5.Interop.Report.UiPrxSheetEventArgs A_2) {
+        public void OnAfterRecalcSheet(object Sender, Dorlalix.P5.Interop.Report.UiPrxSheetEventArgs Args) {
             if ((this.m_OnAfterRecalcSheetDelegate != null)) {
-                this.m_OnAfterRecalcSheetDelegate(A_1, A_2);
+                this.m_OnAfterRecalcSheetDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnBeforeExecuteDataIsland(object A_1, Dorlalix.P5.Interop.Report.UiPrxDataIslandCancelEventArgs A_2) {
+        public void OnBeforeExecuteDataIsland(object Sender, Dorlalix.P5.Interop.Report.UiPrxDataIslandCancelEventArgs Args) {
             if ((this.m_OnBeforeExecuteDataIslandDelegate != null)) {
-                this.m_OnBeforeExecuteDataIslandDelegate(A_1, A_2);
+                this.m_OnBeforeExecuteDataIslandDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnAfterExecuteDataIsland(object A_1, Dorlalix.P5.Interop.Report.UiPrxDataIslandEventArgs A_2) {
+        public void OnAfterExecuteDataIsland(object Sender, Dorlalix.P5.Interop.Report.UiPrxDataIslandEventArgs Args) {
             if ((this.m_OnAfterExecuteDataIslandDelegate != null)) {
-                this.m_OnAfterExecuteDataIslandDelegate(A_1, A_2);
+                this.m_OnAfterExecuteDataIslandDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnBeforeTransferData(object A_1, Dorlalix.P5.Interop.Report.UiPrxReportCancelEventArgs A_2) {
+        public void OnBeforeTransferData(object Sender, Dorlalix.P5.Interop.Report.UiPrxReportCancelEventArgs Args) {
             if ((this.m_OnBeforeTransferDataDelegate != null)) {
-                this.m_OnBeforeTransferDataDelegate(A_1, A_2);
+                this.m_OnBeforeTransferDataDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnAfterTransferData(object A_1, Dorlalix.P5.Interop.Report.UiPrxReportEventArgs A_2) {
+        public void OnAfterTransferData(object Sender, Dorlalix.P5.Interop.Report.UiPrxReportEventArgs Args) {
             if ((this.m_OnAfterTransferDataDelegate != null)) {
-                this.m_OnAfterTransferDataDelegate(A_1, A_2);
+                this.m_OnAfterTransferDataDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnChangeControlValue(object A_1, Dorlalix.P5.Interop.Report.UiPrxControlEventArgs A_2) {
+        public void OnChangeControlValue(object Sender, Dorlalix.P5.Interop.Report.UiPrxControlEventArgs Args) {
             if ((this.m_OnChangeControlValueDelegate != null)) {
-                this.m_OnChangeControlValueDelegate(A_1, A_2);
+                this.m_OnChangeControlValueDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnBeforeActivateSheet(object A_1, Dorlalix.P5.Interop.Report.UiPrxCancelActivateSheetEventArgs A_2) {
+        public void OnBeforeActivateSheet(object Sender, Dorlalix.P5.Interop.Report.UiPrxCancelActivateSheetEventArgs Args) {
             if ((this.m_OnBeforeActivateSheetDelegate != null)) {
-                this.m_OnBeforeActivateSheetDelegate(A_1, A_2);
+                this.m_OnBeforeActivateSheetDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnAfterActivateSheet(object A_1, Dorlalix.P5.Interop.Report.UiPrxActivateSheetEventArgs A_2) {
+        public void OnAfterActivateSheet(object Sender, Dorlalix.P5.Interop.Report.UiPrxActivateSheetEventArgs Args) {
             if ((this.m_OnAfterActivateSheetDelegate != null)) {
-                this.m_OnAfterActivateSheetDelegate(A_1, A_2);
+                this.m_OnAfterActivateSheetDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnBeforePrintReport(object A_1, Dorlalix.P5.Interop.Report.UiPrxReportCancelEventArgs A_2) {
+        public void OnBeforePrintReport(object Sender, Dorlalix.P5.Interop.Report.UiPrxReportCancelEventArgs Args) {
             if ((this.m_OnBeforePrintReportDelegate != null)) {
-                this.m_OnBeforePrintReportDelegate(A_1, A_2);
+                this.m_OnBeforePrintReportDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnAfterPrintReport(object A_1, Dorlalix.P5.Interop.Report.UiPrxReportEventArgs A_2) {
+        public void OnAfterPrintReport(object Sender, Dorlalix.P5.Interop.Report.UiPrxReportEventArgs Args) {
             if ((this.m_OnAfterPrintReportDelegate != null)) {
-                this.m_OnAfterPrintReportDelegate(A_1, A_2);
+                this.m_OnAfterPrintReportDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnBeforeExportReport(object A_1, Dorlalix.P5.Interop.Report.UiPrxExportCancelEventArgs A_2) {
+        public void OnBeforeExportReport(object Sender, Dorlalix.P5.Interop.Report.UiPrxExportCancelEventArgs Args) {
             if ((this.m_OnBeforeExportReportDelegate != null)) {
-                this.m_OnBeforeExportReportDelegate(A_1, A_2);
+                this.m_OnBeforeExportReportDelegate(Sender, Args);
             }
             else {
                 return;
@@ -179,11 +179,11 @@ namespace Dorlalix.P5.Interop.Report {
         /// This is the only event that returns a value and takes a by-ref argument. The format and
         /// flag come straight from the caller, not as a sender/args pair.
         /// </summary>
-        public Dorlalix.P5.Interop.Report.IPrxBeforeExportResult OnBeforeExportPrintReport(Dorlalix.P5.Interop.Drawing.ExportFormat A_1, ref bool A_2) {
+        public Dorlalix.P5.Interop.Report.IPrxBeforeExportResult OnBeforeExportPrintReport(Dorlalix.P5.Interop.Drawing.ExportFormat Format, ref bool Cancel) {
             if ((this.m_OnBeforeExportPrintReportDelegate != null)) {
                 // The ref flag is passed through, so a handler's write to it reaches the caller.
                 // The handler's result is returned unchanged, including null.
-                return this.m_OnBeforeExportPrintReportDelegate(A_1, ref A_2);
+                return this.m_OnBeforeExportPrintReportDelegate(Format, ref Cancel);
             }
             else {
                 // With no handler the caller gets null back and the flag keeps whatever value the
@@ -192,72 +192,72 @@ namespace Dorlalix.P5.Interop.Report {
             }
         }
         
-        public void OnAfterExportReport(object A_1, Dorlalix.P5.Interop.Report.UiPrxExportEventArgs A_2) {
+        public void OnAfterExportReport(object Sender, Dorlalix.P5.Interop.Report.UiPrxExportEventArgs Args) {
             if ((this.m_OnAfterExportReportDelegate != null)) {
-                this.m_OnAfterExportReportDelegate(A_1, A_2);
+                this.m_OnAfterExportReportDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnBeforeExecuteTableIsland(object A_1, Dorlalix.P5.Interop.Report.UiPrxTableIslandCancelEventArgs A_2) {
+        public void OnBeforeExecuteTableIsland(object Sender, Dorlalix.P5.Interop.Report.UiPrxTableIslandCancelEventArgs Args) {
             if ((this.m_OnBeforeExecuteTableIslandDelegate != null)) {
-                this.m_OnBeforeExecuteTableIslandDelegate(A_1, A_2);
+                this.m_OnBeforeExecuteTableIslandDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnAfterExecuteTableIsland(object A_1, Dorlalix.P5.Interop.Report.UiPrxTableIslandEventArgs A_2) {
+        public void OnAfterExecuteTableIsland(object Sender, Dorlalix.P5.Interop.Report.UiPrxTableIslandEventArgs Args) {
             if ((this.m_OnAfterExecuteTableIslandDelegate != null)) {
-                this.m_OnAfterExecuteTableIslandDelegate(A_1, A_2);
+                this.m_OnAfterExecuteTableIslandDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnBeforeTransferDataSheet(object A_1, Dorlalix.P5.Interop.Report.UiPrxSheetCancelEventArgs A_2) {
+        public void OnBeforeTransferDataSheet(object Sender, Dorlalix.P5.Interop.Report.UiPrxSheetCancelEventArgs Args) {
             if ((this.m_OnBeforeTransferDataSheetDelegate != null)) {
-                this.m_OnBeforeTransferDataSheetDelegate(A_1, A_2);
+                this.m_OnBeforeTransferDataSheetDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnAfterTransferDataSheet(object A_1, Dorlalix.P5.Interop.Report.UiPrxSheetEventArgs A_2) {
+        public void OnAfterTransferDataSheet(object Sender, Dorlalix.P5.Interop.Report.UiPrxSheetEventArgs Args) {
             if ((this.m_OnAfterTransferDataSheetDelegate != null)) {
-                this.m_OnAfterTransferDataSheetDelegate(A_1, A_2);
+                this.m_OnAfterTransferDataSheetDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnBeforeTransferDataDataIsland(object A_1, Dorlalix.P5.Interop.Report.UiPrxDataIslandCancelEventArgs A_2) {
+        public void OnBeforeTransferDataDataIsland(object Sender, Dorlalix.P5.Interop.Report.UiPrxDataIslandCancelEventArgs Args) {
             if ((this.m_OnBeforeTransferDataDataIslandDelegate != null)) {
-                this.m_OnBeforeTransferDataDataIslandDelegate(A_1, A_2);
+                this.m_OnBeforeTransferDataDataIslandDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnAfterTransferDataDataIsland(object A_1, Dorlalix.P5.Interop.Report.UiPrxDataIslandEventArgs A_2) {
+        public void OnAfterTransferDataDataIsland(object Sender, Dorlalix.P5.Interop.Report.UiPrxDataIslandEventArgs Args) {
             if ((this.m_OnAfterTransferDataDataIslandDelegate != null)) {
-                this.m_OnAfterTransferDataDataIslandDelegate(A_1, A_2);
+                this.m_OnAfterTransferDataDataIslandDelegate(Sender, Args);
             }
             else {
                 return;
             }
         }
         
-        public void OnBeforeSaveReport(object A_1, Dorlalix.P5.Interop.Report.UiPrxReportCancelEventArgs A_2) {
+        public void OnBeforeSaveReport(object Sender, Dorlalix.P5.Interop.Report.UiPrxReportCancelEventArgs Args) {
             if ((this.m_OnBeforeSaveReportDelegate != null)) {
-                this.m_OnBeforeSaveReportDelegate(A_1, A_2);
+                this.m_OnBeforeSaveReportDelegate(Sender, Args);
             }
             else {
                 return;

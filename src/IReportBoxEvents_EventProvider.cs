@@ -24,12 +24,12 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		///  Constructor.
 		/// </summary>
-		public IReportBoxEvents_EventProvider(Object A_1)
+		public IReportBoxEvents_EventProvider(Object RCWConnectionPointCntr)
 		{
 			// The cast throws InvalidCastException when the object does not expose a connection
 			// point container. Nothing is connected here; the connection point is looked up only
 			// when the first handler is added.
-			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) A_1;
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) RCWConnectionPointCntr;
 		}
 		/// <summary>
 		///  Look for the right connection point and connect to it.
@@ -52,7 +52,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnChangeCellContent( IReportBoxEvents_OnChangeCellContentEventHandler A_1)
+		public void add_OnChangeCellContent( IReportBoxEvents_OnChangeCellContentEventHandler handler)
 		{
 			// The lock covers the lazy Init, the Advise call and the list update, so two threads
 			// cannot both see a null connection point and run Init twice.
@@ -77,7 +77,7 @@ namespace Dorlalix.P5.Interop.Report
 				// Only this event's delegate field is set on the helper. The remove methods for
 				// other events check their own field, which is null here, so they never match this
 				// helper.
-				_OnChangeCellContentSinkHelper.m_OnChangeCellContentDelegate = A_1;
+				_OnChangeCellContentSinkHelper.m_OnChangeCellContentDelegate = handler;
 				// One list holds the helpers for all events, so its count covers every
 				// subscription of every kind.
 				m_aEventSinkHelpers.Add(_OnChangeCellContentSinkHelper);
@@ -87,7 +87,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnChangeCellContent( IReportBoxEvents_OnChangeCellContentEventHandler A_1)
+		public void remove_OnChangeCellContent( IReportBoxEvents_OnChangeCellContentEventHandler handler)
 		{
 			// Takes the same lock as the add methods, so a removal cannot run between another
 			// thread's Advise and its list update.
@@ -108,7 +108,7 @@ namespace Dorlalix.P5.Interop.Report
 					// Delegate equality requires the same method and target, so only a handler
 					// added in this form matches. A handler that was never added is ignored
 					// without error.
-					if(_OnChangeCellContentSinkHelper.m_OnChangeCellContentDelegate != null && _OnChangeCellContentSinkHelper.m_OnChangeCellContentDelegate.Equals(A_1))
+					if(_OnChangeCellContentSinkHelper.m_OnChangeCellContentDelegate != null && _OnChangeCellContentSinkHelper.m_OnChangeCellContentDelegate.Equals(handler))
 					{
 						// Only the first matching helper is removed. A delegate added twice needs
 						// two removals.
@@ -139,7 +139,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnEnter( IReportBoxEvents_OnEnterEventHandler A_1)
+		public void add_OnEnter( IReportBoxEvents_OnEnterEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -154,7 +154,7 @@ namespace Dorlalix.P5.Interop.Report
 				// caller and no helper is recorded.
 				m_ConnectionPoint.Advise(_OnEnterSinkHelper, out _Cookie);
 				_OnEnterSinkHelper.m_dwCookie = _Cookie;
-				_OnEnterSinkHelper.m_OnEnterDelegate = A_1;
+				_OnEnterSinkHelper.m_OnEnterDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnEnterSinkHelper);
 			}
 		}
@@ -162,7 +162,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnEnter( IReportBoxEvents_OnEnterEventHandler A_1)
+		public void remove_OnEnter( IReportBoxEvents_OnEnterEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -175,7 +175,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnEnterSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnEnterSinkHelper.m_OnEnterDelegate != null && _OnEnterSinkHelper.m_OnEnterDelegate.Equals(A_1))
+					if(_OnEnterSinkHelper.m_OnEnterDelegate != null && _OnEnterSinkHelper.m_OnEnterDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnEnterSinkHelper.m_dwCookie);
@@ -196,7 +196,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnExit( IReportBoxEvents_OnExitEventHandler A_1)
+		public void add_OnExit( IReportBoxEvents_OnExitEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -210,7 +210,7 @@ namespace Dorlalix.P5.Interop.Report
 				// Advise comes before the list is updated, so only connected helpers are stored.
 				m_ConnectionPoint.Advise(_OnExitSinkHelper, out _Cookie);
 				_OnExitSinkHelper.m_dwCookie = _Cookie;
-				_OnExitSinkHelper.m_OnExitDelegate = A_1;
+				_OnExitSinkHelper.m_OnExitDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnExitSinkHelper);
 			}
 		}
@@ -218,7 +218,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnExit( IReportBoxEvents_OnExitEventHandler A_1)
+		public void remove_OnExit( IReportBoxEvents_OnExitEventHandler handler)
 		{
 			// Removal follows the same rules as remove_OnChangeCellContent: only the first match
 			// is removed, and the last removal releases the connection point.
@@ -232,7 +232,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnExitSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnExitSinkHelper.m_OnExitDelegate != null && _OnExitSinkHelper.m_OnExitDelegate.Equals(A_1))
+					if(_OnExitSinkHelper.m_OnExitDelegate != null && _OnExitSinkHelper.m_OnExitDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnExitSinkHelper.m_dwCookie);
@@ -251,7 +251,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnKeyDown( IReportBoxEvents_OnKeyDownEventHandler A_1)
+		public void add_OnKeyDown( IReportBoxEvents_OnKeyDownEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -265,7 +265,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(_OnKeyDownSinkHelper, out _Cookie);
 				// The cookie ties this helper to its connection, so Unadvise can target it later.
 				_OnKeyDownSinkHelper.m_dwCookie = _Cookie;
-				_OnKeyDownSinkHelper.m_OnKeyDownDelegate = A_1;
+				_OnKeyDownSinkHelper.m_OnKeyDownDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnKeyDownSinkHelper);
 			}
 		}
@@ -273,7 +273,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnKeyDown( IReportBoxEvents_OnKeyDownEventHandler A_1)
+		public void remove_OnKeyDown( IReportBoxEvents_OnKeyDownEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -286,7 +286,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnKeyDownSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnKeyDownSinkHelper.m_OnKeyDownDelegate != null && _OnKeyDownSinkHelper.m_OnKeyDownDelegate.Equals(A_1))
+					if(_OnKeyDownSinkHelper.m_OnKeyDownDelegate != null && _OnKeyDownSinkHelper.m_OnKeyDownDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnKeyDownSinkHelper.m_dwCookie);
@@ -307,7 +307,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnKeyPress( IReportBoxEvents_OnKeyPressEventHandler A_1)
+		public void add_OnKeyPress( IReportBoxEvents_OnKeyPressEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -320,7 +320,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnKeyPressSinkHelper, out _Cookie);
 				_OnKeyPressSinkHelper.m_dwCookie = _Cookie;
-				_OnKeyPressSinkHelper.m_OnKeyPressDelegate = A_1;
+				_OnKeyPressSinkHelper.m_OnKeyPressDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnKeyPressSinkHelper);
 			}
 		}
@@ -328,7 +328,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnKeyPress( IReportBoxEvents_OnKeyPressEventHandler A_1)
+		public void remove_OnKeyPress( IReportBoxEvents_OnKeyPressEventHandler handler)
 		{
 			// Only a helper whose key press delegate equals the argument matches. Helpers for
 			// other events are skipped.
@@ -342,7 +342,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnKeyPressSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnKeyPressSinkHelper.m_OnKeyPressDelegate != null && _OnKeyPressSinkHelper.m_OnKeyPressDelegate.Equals(A_1))
+					if(_OnKeyPressSinkHelper.m_OnKeyPressDelegate != null && _OnKeyPressSinkHelper.m_OnKeyPressDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnKeyPressSinkHelper.m_dwCookie);
@@ -361,7 +361,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnKeyUp( IReportBoxEvents_OnKeyUpEventHandler A_1)
+		public void add_OnKeyUp( IReportBoxEvents_OnKeyUpEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -374,7 +374,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnKeyUpSinkHelper, out _Cookie);
 				_OnKeyUpSinkHelper.m_dwCookie = _Cookie;
-				_OnKeyUpSinkHelper.m_OnKeyUpDelegate = A_1;
+				_OnKeyUpSinkHelper.m_OnKeyUpDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnKeyUpSinkHelper);
 			}
 		}
@@ -382,7 +382,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnKeyUp( IReportBoxEvents_OnKeyUpEventHandler A_1)
+		public void remove_OnKeyUp( IReportBoxEvents_OnKeyUpEventHandler handler)
 		{
 			// Removal follows the shared pattern: the first match is unadvised, and the connection
 			// point is released when the list empties.
@@ -396,7 +396,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnKeyUpSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnKeyUpSinkHelper.m_OnKeyUpDelegate != null && _OnKeyUpSinkHelper.m_OnKeyUpDelegate.Equals(A_1))
+					if(_OnKeyUpSinkHelper.m_OnKeyUpDelegate != null && _OnKeyUpSinkHelper.m_OnKeyUpDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnKeyUpSinkHelper.m_dwCookie);
@@ -415,7 +415,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnMouseWheel( IReportBoxEvents_OnMouseWheelEventHandler A_1)
+		public void add_OnMouseWheel( IReportBoxEvents_OnMouseWheelEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -428,7 +428,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnMouseWheelSinkHelper, out _Cookie);
 				_OnMouseWheelSinkHelper.m_dwCookie = _Cookie;
-				_OnMouseWheelSinkHelper.m_OnMouseWheelDelegate = A_1;
+				_OnMouseWheelSinkHelper.m_OnMouseWheelDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnMouseWheelSinkHelper);
 			}
 		}
@@ -436,7 +436,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnMouseWheel( IReportBoxEvents_OnMouseWheelEventHandler A_1)
+		public void remove_OnMouseWheel( IReportBoxEvents_OnMouseWheelEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -449,7 +449,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnMouseWheelSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnMouseWheelSinkHelper.m_OnMouseWheelDelegate != null && _OnMouseWheelSinkHelper.m_OnMouseWheelDelegate.Equals(A_1))
+					if(_OnMouseWheelSinkHelper.m_OnMouseWheelDelegate != null && _OnMouseWheelSinkHelper.m_OnMouseWheelDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnMouseWheelSinkHelper.m_dwCookie);
@@ -468,7 +468,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnClick( IReportBoxEvents_OnClickEventHandler A_1)
+		public void add_OnClick( IReportBoxEvents_OnClickEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -481,7 +481,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnClickSinkHelper, out _Cookie);
 				_OnClickSinkHelper.m_dwCookie = _Cookie;
-				_OnClickSinkHelper.m_OnClickDelegate = A_1;
+				_OnClickSinkHelper.m_OnClickDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnClickSinkHelper);
 			}
 		}
@@ -489,7 +489,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnClick( IReportBoxEvents_OnClickEventHandler A_1)
+		public void remove_OnClick( IReportBoxEvents_OnClickEventHandler handler)
 		{
 			// Delegate equality decides the match, so the argument must equal the handler that was
 			// added.
@@ -503,7 +503,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnClickSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnClickSinkHelper.m_OnClickDelegate != null && _OnClickSinkHelper.m_OnClickDelegate.Equals(A_1))
+					if(_OnClickSinkHelper.m_OnClickDelegate != null && _OnClickSinkHelper.m_OnClickDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnClickSinkHelper.m_dwCookie);
@@ -522,7 +522,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnDblClick( IReportBoxEvents_OnDblClickEventHandler A_1)
+		public void add_OnDblClick( IReportBoxEvents_OnDblClickEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -535,7 +535,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnDblClickSinkHelper, out _Cookie);
 				_OnDblClickSinkHelper.m_dwCookie = _Cookie;
-				_OnDblClickSinkHelper.m_OnDblClickDelegate = A_1;
+				_OnDblClickSinkHelper.m_OnDblClickDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnDblClickSinkHelper);
 			}
 		}
@@ -543,7 +543,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnDblClick( IReportBoxEvents_OnDblClickEventHandler A_1)
+		public void remove_OnDblClick( IReportBoxEvents_OnDblClickEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -556,7 +556,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnDblClickSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnDblClickSinkHelper.m_OnDblClickDelegate != null && _OnDblClickSinkHelper.m_OnDblClickDelegate.Equals(A_1))
+					if(_OnDblClickSinkHelper.m_OnDblClickDelegate != null && _OnDblClickSinkHelper.m_OnDblClickDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnDblClickSinkHelper.m_dwCookie);
@@ -575,7 +575,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnMouseDown( IReportBoxEvents_OnMouseDownEventHandler A_1)
+		public void add_OnMouseDown( IReportBoxEvents_OnMouseDownEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -588,7 +588,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnMouseDownSinkHelper, out _Cookie);
 				_OnMouseDownSinkHelper.m_dwCookie = _Cookie;
-				_OnMouseDownSinkHelper.m_OnMouseDownDelegate = A_1;
+				_OnMouseDownSinkHelper.m_OnMouseDownDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnMouseDownSinkHelper);
 			}
 		}
@@ -596,7 +596,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnMouseDown( IReportBoxEvents_OnMouseDownEventHandler A_1)
+		public void remove_OnMouseDown( IReportBoxEvents_OnMouseDownEventHandler handler)
 		{
 			// Removal follows the shared pattern described for remove_OnChangeCellContent.
 			lock(this)
@@ -609,7 +609,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnMouseDownSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnMouseDownSinkHelper.m_OnMouseDownDelegate != null && _OnMouseDownSinkHelper.m_OnMouseDownDelegate.Equals(A_1))
+					if(_OnMouseDownSinkHelper.m_OnMouseDownDelegate != null && _OnMouseDownSinkHelper.m_OnMouseDownDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnMouseDownSinkHelper.m_dwCookie);
@@ -628,7 +628,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnMouseUp( IReportBoxEvents_OnMouseUpEventHandler A_1)
+		public void add_OnMouseUp( IReportBoxEvents_OnMouseUpEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -641,7 +641,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnMouseUpSinkHelper, out _Cookie);
 				_OnMouseUpSinkHelper.m_dwCookie = _Cookie;
-				_OnMouseUpSinkHelper.m_OnMouseUpDelegate = A_1;
+				_OnMouseUpSinkHelper.m_OnMouseUpDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnMouseUpSinkHelper);
 			}
 		}
@@ -649,7 +649,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnMouseUp( IReportBoxEvents_OnMouseUpEventHandler A_1)
+		public void remove_OnMouseUp( IReportBoxEvents_OnMouseUpEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -662,7 +662,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnMouseUpSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnMouseUpSinkHelper.m_OnMouseUpDelegate != null && _OnMouseUpSinkHelper.m_OnMouseUpDelegate.Equals(A_1))
+					if(_OnMouseUpSinkHelper.m_OnMouseUpDelegate != null && _OnMouseUpSinkHelper.m_OnMouseUpDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnMouseUpSinkHelper.m_dwCookie);
@@ -681,7 +681,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnMouseMove( IReportBoxEvents_OnMouseMoveEventHandler A_1)
+		public void add_OnMouseMove( IReportBoxEvents_OnMouseMoveEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -694,7 +694,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnMouseMoveSinkHelper, out _Cookie);
 				_OnMouseMoveSinkHelper.m_dwCookie = _Cookie;
-				_OnMouseMoveSinkHelper.m_OnMouseMoveDelegate = A_1;
+				_OnMouseMoveSinkHelper.m_OnMouseMoveDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnMouseMoveSinkHelper);
 			}
 		}
@@ -702,7 +702,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnMouseMove( IReportBoxEvents_OnMouseMoveEventHandler A_1)
+		public void remove_OnMouseMove( IReportBoxEvents_OnMouseMoveEventHandler handler)
 		{
 			// Removal follows the shared pattern described for remove_OnChangeCellContent.
 			lock(this)
@@ -715,7 +715,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnMouseMoveSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnMouseMoveSinkHelper.m_OnMouseMoveDelegate != null && _OnMouseMoveSinkHelper.m_OnMouseMoveDelegate.Equals(A_1))
+					if(_OnMouseMoveSinkHelper.m_OnMouseMoveDelegate != null && _OnMouseMoveSinkHelper.m_OnMouseMoveDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnMouseMoveSinkHelper.m_dwCookie);
@@ -734,7 +734,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnDragDrop( IReportBoxEvents_OnDragDropEventHandler A_1)
+		public void add_OnDragDrop( IReportBoxEvents_OnDragDropEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -747,7 +747,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnDragDropSinkHelper, out _Cookie);
 				_OnDragDropSinkHelper.m_dwCookie = _Cookie;
-				_OnDragDropSinkHelper.m_OnDragDropDelegate = A_1;
+				_OnDragDropSinkHelper.m_OnDragDropDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnDragDropSinkHelper);
 			}
 		}
@@ -755,7 +755,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnDragDrop( IReportBoxEvents_OnDragDropEventHandler A_1)
+		public void remove_OnDragDrop( IReportBoxEvents_OnDragDropEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -768,7 +768,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnDragDropSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnDragDropSinkHelper.m_OnDragDropDelegate != null && _OnDragDropSinkHelper.m_OnDragDropDelegate.Equals(A_1))
+					if(_OnDragDropSinkHelper.m_OnDragDropDelegate != null && _OnDragDropSinkHelper.m_OnDragDropDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnDragDropSinkHelper.m_dwCookie);
@@ -787,7 +787,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnDragEnter( IReportBoxEvents_OnDragEnterEventHandler A_1)
+		public void add_OnDragEnter( IReportBoxEvents_OnDragEnterEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -800,7 +800,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnDragEnterSinkHelper, out _Cookie);
 				_OnDragEnterSinkHelper.m_dwCookie = _Cookie;
-				_OnDragEnterSinkHelper.m_OnDragEnterDelegate = A_1;
+				_OnDragEnterSinkHelper.m_OnDragEnterDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnDragEnterSinkHelper);
 			}
 		}
@@ -808,7 +808,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnDragEnter( IReportBoxEvents_OnDragEnterEventHandler A_1)
+		public void remove_OnDragEnter( IReportBoxEvents_OnDragEnterEventHandler handler)
 		{
 			// Removal follows the shared pattern described for remove_OnChangeCellContent.
 			lock(this)
@@ -821,7 +821,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnDragEnterSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnDragEnterSinkHelper.m_OnDragEnterDelegate != null && _OnDragEnterSinkHelper.m_OnDragEnterDelegate.Equals(A_1))
+					if(_OnDragEnterSinkHelper.m_OnDragEnterDelegate != null && _OnDragEnterSinkHelper.m_OnDragEnterDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnDragEnterSinkHelper.m_dwCookie);
@@ -840,7 +840,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnDragLeave( IReportBoxEvents_OnDragLeaveEventHandler A_1)
+		public void add_OnDragLeave( IReportBoxEvents_OnDragLeaveEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -853,7 +853,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnDragLeaveSinkHelper, out _Cookie);
 				_OnDragLeaveSinkHelper.m_dwCookie = _Cookie;
-				_OnDragLeaveSinkHelper.m_OnDragLeaveDelegate = A_1;
+				_OnDragLeaveSinkHelper.m_OnDragLeaveDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnDragLeaveSinkHelper);
 			}
 		}
@@ -861,7 +861,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnDragLeave( IReportBoxEvents_OnDragLeaveEventHandler A_1)
+		public void remove_OnDragLeave( IReportBoxEvents_OnDragLeaveEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -874,7 +874,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnDragLeaveSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnDragLeaveSinkHelper.m_OnDragLeaveDelegate != null && _OnDragLeaveSinkHelper.m_OnDragLeaveDelegate.Equals(A_1))
+					if(_OnDragLeaveSinkHelper.m_OnDragLeaveDelegate != null && _OnDragLeaveSinkHelper.m_OnDragLeaveDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnDragLeaveSinkHelper.m_dwCookie);
@@ -893,7 +893,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnDragOver( IReportBoxEvents_OnDragOverEventHandler A_1)
+		public void add_OnDragOver( IReportBoxEvents_OnDragOverEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -906,7 +906,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnDragOverSinkHelper, out _Cookie);
 				_OnDragOverSinkHelper.m_dwCookie = _Cookie;
-				_OnDragOverSinkHelper.m_OnDragOverDelegate = A_1;
+				_OnDragOverSinkHelper.m_OnDragOverDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnDragOverSinkHelper);
 			}
 		}
@@ -914,7 +914,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnDragOver( IReportBoxEvents_OnDragOverEventHandler A_1)
+		public void remove_OnDragOver( IReportBoxEvents_OnDragOverEventHandler handler)
 		{
 			// Removal follows the shared pattern described for remove_OnChangeCellContent.
 			lock(this)
@@ -927,7 +927,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnDragOverSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnDragOverSinkHelper.m_OnDragOverDelegate != null && _OnDragOverSinkHelper.m_OnDragOverDelegate.Equals(A_1))
+					if(_OnDragOverSinkHelper.m_OnDragOverDelegate != null && _OnDragOverSinkHelper.m_OnDragOverDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnDragOverSinkHelper.m_dwCookie);
@@ -946,7 +946,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnBeginDrag( IReportBoxEvents_OnBeginDragEventHandler A_1)
+		public void add_OnBeginDrag( IReportBoxEvents_OnBeginDragEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -959,7 +959,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnBeginDragSinkHelper, out _Cookie);
 				_OnBeginDragSinkHelper.m_dwCookie = _Cookie;
-				_OnBeginDragSinkHelper.m_OnBeginDragDelegate = A_1;
+				_OnBeginDragSinkHelper.m_OnBeginDragDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnBeginDragSinkHelper);
 			}
 		}
@@ -967,7 +967,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnBeginDrag( IReportBoxEvents_OnBeginDragEventHandler A_1)
+		public void remove_OnBeginDrag( IReportBoxEvents_OnBeginDragEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -980,7 +980,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnBeginDragSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnBeginDragSinkHelper.m_OnBeginDragDelegate != null && _OnBeginDragSinkHelper.m_OnBeginDragDelegate.Equals(A_1))
+					if(_OnBeginDragSinkHelper.m_OnBeginDragDelegate != null && _OnBeginDragSinkHelper.m_OnBeginDragDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnBeginDragSinkHelper.m_dwCookie);
@@ -999,7 +999,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnKeyPreview( IReportBoxEvents_OnKeyPreviewEventHandler A_1)
+		public void add_OnKeyPreview( IReportBoxEvents_OnKeyPreviewEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1012,7 +1012,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnKeyPreviewSinkHelper, out _Cookie);
 				_OnKeyPreviewSinkHelper.m_dwCookie = _Cookie;
-				_OnKeyPreviewSinkHelper.m_OnKeyPreviewDelegate = A_1;
+				_OnKeyPreviewSinkHelper.m_OnKeyPreviewDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnKeyPreviewSinkHelper);
 			}
 		}
@@ -1020,7 +1020,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnKeyPreview( IReportBoxEvents_OnKeyPreviewEventHandler A_1)
+		public void remove_OnKeyPreview( IReportBoxEvents_OnKeyPreviewEventHandler handler)
 		{
 			// Removal follows the shared pattern described for remove_OnChangeCellContent.
 			lock(this)
@@ -1033,7 +1033,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnKeyPreviewSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnKeyPreviewSinkHelper.m_OnKeyPreviewDelegate != null && _OnKeyPreviewSinkHelper.m_OnKeyPreviewDelegate.Equals(A_1))
+					if(_OnKeyPreviewSinkHelper.m_OnKeyPreviewDelegate != null && _OnKeyPreviewSinkHelper.m_OnKeyPreviewDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnKeyPreviewSinkHelper.m_dwCookie);
@@ -1052,7 +1052,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnCellClick( IReportBoxEvents_OnCellClickEventHandler A_1)
+		public void add_OnCellClick( IReportBoxEvents_OnCellClickEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1065,7 +1065,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnCellClickSinkHelper, out _Cookie);
 				_OnCellClickSinkHelper.m_dwCookie = _Cookie;
-				_OnCellClickSinkHelper.m_OnCellClickDelegate = A_1;
+				_OnCellClickSinkHelper.m_OnCellClickDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnCellClickSinkHelper);
 			}
 		}
@@ -1073,7 +1073,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnCellClick( IReportBoxEvents_OnCellClickEventHandler A_1)
+		public void remove_OnCellClick( IReportBoxEvents_OnCellClickEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -1086,7 +1086,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnCellClickSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnCellClickSinkHelper.m_OnCellClickDelegate != null && _OnCellClickSinkHelper.m_OnCellClickDelegate.Equals(A_1))
+					if(_OnCellClickSinkHelper.m_OnCellClickDelegate != null && _OnCellClickSinkHelper.m_OnCellClickDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnCellClickSinkHelper.m_dwCookie);
@@ -1105,7 +1105,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnRowClick( IReportBoxEvents_OnRowClickEventHandler A_1)
+		public void add_OnRowClick( IReportBoxEvents_OnRowClickEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1118,7 +1118,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnRowClickSinkHelper, out _Cookie);
 				_OnRowClickSinkHelper.m_dwCookie = _Cookie;
-				_OnRowClickSinkHelper.m_OnRowClickDelegate = A_1;
+				_OnRowClickSinkHelper.m_OnRowClickDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnRowClickSinkHelper);
 			}
 		}
@@ -1126,7 +1126,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnRowClick( IReportBoxEvents_OnRowClickEventHandler A_1)
+		public void remove_OnRowClick( IReportBoxEvents_OnRowClickEventHandler handler)
 		{
 			// Removal follows the shared pattern described for remove_OnChangeCellContent.
 			lock(this)
@@ -1139,7 +1139,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnRowClickSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnRowClickSinkHelper.m_OnRowClickDelegate != null && _OnRowClickSinkHelper.m_OnRowClickDelegate.Equals(A_1))
+					if(_OnRowClickSinkHelper.m_OnRowClickDelegate != null && _OnRowClickSinkHelper.m_OnRowClickDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnRowClickSinkHelper.m_dwCookie);
@@ -1158,7 +1158,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnColumnClick( IReportBoxEvents_OnColumnClickEventHandler A_1)
+		public void add_OnColumnClick( IReportBoxEvents_OnColumnClickEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1171,7 +1171,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnColumnClickSinkHelper, out _Cookie);
 				_OnColumnClickSinkHelper.m_dwCookie = _Cookie;
-				_OnColumnClickSinkHelper.m_OnColumnClickDelegate = A_1;
+				_OnColumnClickSinkHelper.m_OnColumnClickDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnColumnClickSinkHelper);
 			}
 		}
@@ -1179,7 +1179,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnColumnClick( IReportBoxEvents_OnColumnClickEventHandler A_1)
+		public void remove_OnColumnClick( IReportBoxEvents_OnColumnClickEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -1192,7 +1192,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnColumnClickSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnColumnClickSinkHelper.m_OnColumnClickDelegate != null && _OnColumnClickSinkHelper.m_OnColumnClickDelegate.Equals(A_1))
+					if(_OnColumnClickSinkHelper.m_OnColumnClickDelegate != null && _OnColumnClickSinkHelper.m_OnColumnClickDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnColumnClickSinkHelper.m_dwCookie);
@@ -1211,7 +1211,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnTableClick( IReportBoxEvents_OnTableClickEventHandler A_1)
+		public void add_OnTableClick( IReportBoxEvents_OnTableClickEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1224,7 +1224,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnTableClickSinkHelper, out _Cookie);
 				_OnTableClickSinkHelper.m_dwCookie = _Cookie;
-				_OnTableClickSinkHelper.m_OnTableClickDelegate = A_1;
+				_OnTableClickSinkHelper.m_OnTableClickDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnTableClickSinkHelper);
 			}
 		}
@@ -1232,7 +1232,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnTableClick( IReportBoxEvents_OnTableClickEventHandler A_1)
+		public void remove_OnTableClick( IReportBoxEvents_OnTableClickEventHandler handler)
 		{
 			// Removal follows the shared pattern described for remove_OnChangeCellContent.
 			lock(this)
@@ -1245,7 +1245,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnTableClickSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnTableClickSinkHelper.m_OnTableClickDelegate != null && _OnTableClickSinkHelper.m_OnTableClickDelegate.Equals(A_1))
+					if(_OnTableClickSinkHelper.m_OnTableClickDelegate != null && _OnTableClickSinkHelper.m_OnTableClickDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnTableClickSinkHelper.m_dwCookie);
@@ -1264,7 +1264,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnBeforeEdit( IReportBoxEvents_OnBeforeEditEventHandler A_1)
+		public void add_OnBeforeEdit( IReportBoxEvents_OnBeforeEditEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1277,7 +1277,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnBeforeEditSinkHelper, out _Cookie);
 				_OnBeforeEditSinkHelper.m_dwCookie = _Cookie;
-				_OnBeforeEditSinkHelper.m_OnBeforeEditDelegate = A_1;
+				_OnBeforeEditSinkHelper.m_OnBeforeEditDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnBeforeEditSinkHelper);
 			}
 		}
@@ -1285,7 +1285,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnBeforeEdit( IReportBoxEvents_OnBeforeEditEventHandler A_1)
+		public void remove_OnBeforeEdit( IReportBoxEvents_OnBeforeEditEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -1298,7 +1298,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnBeforeEditSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnBeforeEditSinkHelper.m_OnBeforeEditDelegate != null && _OnBeforeEditSinkHelper.m_OnBeforeEditDelegate.Equals(A_1))
+					if(_OnBeforeEditSinkHelper.m_OnBeforeEditDelegate != null && _OnBeforeEditSinkHelper.m_OnBeforeEditDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnBeforeEditSinkHelper.m_dwCookie);
@@ -1317,7 +1317,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnAfterEdit( IReportBoxEvents_OnAfterEditEventHandler A_1)
+		public void add_OnAfterEdit( IReportBoxEvents_OnAfterEditEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1330,7 +1330,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnAfterEditSinkHelper, out _Cookie);
 				_OnAfterEditSinkHelper.m_dwCookie = _Cookie;
-				_OnAfterEditSinkHelper.m_OnAfterEditDelegate = A_1;
+				_OnAfterEditSinkHelper.m_OnAfterEditDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnAfterEditSinkHelper);
 			}
 		}
@@ -1338,7 +1338,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnAfterEdit( IReportBoxEvents_OnAfterEditEventHandler A_1)
+		public void remove_OnAfterEdit( IReportBoxEvents_OnAfterEditEventHandler handler)
 		{
 			// Removal follows the shared pattern described for remove_OnChangeCellContent.
 			lock(this)
@@ -1351,7 +1351,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnAfterEditSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnAfterEditSinkHelper.m_OnAfterEditDelegate != null && _OnAfterEditSinkHelper.m_OnAfterEditDelegate.Equals(A_1))
+					if(_OnAfterEditSinkHelper.m_OnAfterEditDelegate != null && _OnAfterEditSinkHelper.m_OnAfterEditDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnAfterEditSinkHelper.m_dwCookie);
@@ -1370,7 +1370,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnHyperlinkClick( IReportBoxEvents_OnHyperlinkClickEventHandler A_1)
+		public void add_OnHyperlinkClick( IReportBoxEvents_OnHyperlinkClickEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1383,7 +1383,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnHyperlinkClickSinkHelper, out _Cookie);
 				_OnHyperlinkClickSinkHelper.m_dwCookie = _Cookie;
-				_OnHyperlinkClickSinkHelper.m_OnHyperlinkClickDelegate = A_1;
+				_OnHyperlinkClickSinkHelper.m_OnHyperlinkClickDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnHyperlinkClickSinkHelper);
 			}
 		}
@@ -1391,7 +1391,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnHyperlinkClick( IReportBoxEvents_OnHyperlinkClickEventHandler A_1)
+		public void remove_OnHyperlinkClick( IReportBoxEvents_OnHyperlinkClickEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -1404,7 +1404,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnHyperlinkClickSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnHyperlinkClickSinkHelper.m_OnHyperlinkClickDelegate != null && _OnHyperlinkClickSinkHelper.m_OnHyperlinkClickDelegate.Equals(A_1))
+					if(_OnHyperlinkClickSinkHelper.m_OnHyperlinkClickDelegate != null && _OnHyperlinkClickSinkHelper.m_OnHyperlinkClickDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnHyperlinkClickSinkHelper.m_dwCookie);
@@ -1423,7 +1423,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnSelectionChange( IReportBoxEvents_OnSelectionChangeEventHandler A_1)
+		public void add_OnSelectionChange( IReportBoxEvents_OnSelectionChangeEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1436,7 +1436,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnSelectionChangeSinkHelper, out _Cookie);
 				_OnSelectionChangeSinkHelper.m_dwCookie = _Cookie;
-				_OnSelectionChangeSinkHelper.m_OnSelectionChangeDelegate = A_1;
+				_OnSelectionChangeSinkHelper.m_OnSelectionChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnSelectionChangeSinkHelper);
 			}
 		}
@@ -1444,7 +1444,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnSelectionChange( IReportBoxEvents_OnSelectionChangeEventHandler A_1)
+		public void remove_OnSelectionChange( IReportBoxEvents_OnSelectionChangeEventHandler handler)
 		{
 			// Removal follows the shared pattern described for remove_OnChangeCellContent.
 			lock(this)
@@ -1457,7 +1457,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnSelectionChangeSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnSelectionChangeSinkHelper.m_OnSelectionChangeDelegate != null && _OnSelectionChangeSinkHelper.m_OnSelectionChangeDelegate.Equals(A_1))
+					if(_OnSelectionChangeSinkHelper.m_OnSelectionChangeDelegate != null && _OnSelectionChangeSinkHelper.m_OnSelectionChangeDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnSelectionChangeSinkHelper.m_dwCookie);
@@ -1476,7 +1476,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnScaleChange( IReportBoxEvents_OnScaleChangeEventHandler A_1)
+		public void add_OnScaleChange( IReportBoxEvents_OnScaleChangeEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1489,7 +1489,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnScaleChangeSinkHelper, out _Cookie);
 				_OnScaleChangeSinkHelper.m_dwCookie = _Cookie;
-				_OnScaleChangeSinkHelper.m_OnScaleChangeDelegate = A_1;
+				_OnScaleChangeSinkHelper.m_OnScaleChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnScaleChangeSinkHelper);
 			}
 		}
@@ -1497,7 +1497,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnScaleChange( IReportBoxEvents_OnScaleChangeEventHandler A_1)
+		public void remove_OnScaleChange( IReportBoxEvents_OnScaleChangeEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -1510,7 +1510,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnScaleChangeSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnScaleChangeSinkHelper.m_OnScaleChangeDelegate != null && _OnScaleChangeSinkHelper.m_OnScaleChangeDelegate.Equals(A_1))
+					if(_OnScaleChangeSinkHelper.m_OnScaleChangeDelegate != null && _OnScaleChangeSinkHelper.m_OnScaleChangeDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnScaleChangeSinkHelper.m_dwCookie);
@@ -1529,7 +1529,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnCellPictureClick( IReportBoxEvents_OnCellPictureClickEventHandler A_1)
+		public void add_OnCellPictureClick( IReportBoxEvents_OnCellPictureClickEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1542,7 +1542,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnCellPictureClickSinkHelper, out _Cookie);
 				_OnCellPictureClickSinkHelper.m_dwCookie = _Cookie;
-				_OnCellPictureClickSinkHelper.m_OnCellPictureClickDelegate = A_1;
+				_OnCellPictureClickSinkHelper.m_OnCellPictureClickDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnCellPictureClickSinkHelper);
 			}
 		}
@@ -1550,7 +1550,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnCellPictureClick( IReportBoxEvents_OnCellPictureClickEventHandler A_1)
+		public void remove_OnCellPictureClick( IReportBoxEvents_OnCellPictureClickEventHandler handler)
 		{
 			// Removal follows the shared pattern described for remove_OnChangeCellContent.
 			lock(this)
@@ -1563,7 +1563,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnCellPictureClickSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnCellPictureClickSinkHelper.m_OnCellPictureClickDelegate != null && _OnCellPictureClickSinkHelper.m_OnCellPictureClickDelegate.Equals(A_1))
+					if(_OnCellPictureClickSinkHelper.m_OnCellPictureClickDelegate != null && _OnCellPictureClickSinkHelper.m_OnCellPictureClickDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnCellPictureClickSinkHelper.m_dwCookie);
@@ -1582,7 +1582,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnCellChange( IReportBoxEvents_OnCellChangeEventHandler A_1)
+		public void add_OnCellChange( IReportBoxEvents_OnCellChangeEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1595,7 +1595,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnCellChangeSinkHelper, out _Cookie);
 				_OnCellChangeSinkHelper.m_dwCookie = _Cookie;
-				_OnCellChangeSinkHelper.m_OnCellChangeDelegate = A_1;
+				_OnCellChangeSinkHelper.m_OnCellChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnCellChangeSinkHelper);
 			}
 		}
@@ -1603,7 +1603,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnCellChange( IReportBoxEvents_OnCellChangeEventHandler A_1)
+		public void remove_OnCellChange( IReportBoxEvents_OnCellChangeEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -1616,7 +1616,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnCellChangeSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnCellChangeSinkHelper.m_OnCellChangeDelegate != null && _OnCellChangeSinkHelper.m_OnCellChangeDelegate.Equals(A_1))
+					if(_OnCellChangeSinkHelper.m_OnCellChangeDelegate != null && _OnCellChangeSinkHelper.m_OnCellChangeDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnCellChangeSinkHelper.m_dwCookie);
@@ -1635,7 +1635,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnBeforeCellChange( IReportBoxEvents_OnBeforeCellChangeEventHandler A_1)
+		public void add_OnBeforeCellChange( IReportBoxEvents_OnBeforeCellChangeEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1648,7 +1648,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnBeforeCellChangeSinkHelper, out _Cookie);
 				_OnBeforeCellChangeSinkHelper.m_dwCookie = _Cookie;
-				_OnBeforeCellChangeSinkHelper.m_OnBeforeCellChangeDelegate = A_1;
+				_OnBeforeCellChangeSinkHelper.m_OnBeforeCellChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnBeforeCellChangeSinkHelper);
 			}
 		}
@@ -1656,7 +1656,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnBeforeCellChange( IReportBoxEvents_OnBeforeCellChangeEventHandler A_1)
+		public void remove_OnBeforeCellChange( IReportBoxEvents_OnBeforeCellChangeEventHandler handler)
 		{
 			// Removal follows the shared pattern described for remove_OnChangeCellContent.
 			lock(this)
@@ -1669,7 +1669,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnBeforeCellChangeSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnBeforeCellChangeSinkHelper.m_OnBeforeCellChangeDelegate != null && _OnBeforeCellChangeSinkHelper.m_OnBeforeCellChangeDelegate.Equals(A_1))
+					if(_OnBeforeCellChangeSinkHelper.m_OnBeforeCellChangeDelegate != null && _OnBeforeCellChangeSinkHelper.m_OnBeforeCellChangeDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnBeforeCellChangeSinkHelper.m_dwCookie);
@@ -1688,7 +1688,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnAutoFilter( IReportBoxEvents_OnAutoFilterEventHandler A_1)
+		public void add_OnAutoFilter( IReportBoxEvents_OnAutoFilterEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1701,7 +1701,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnAutoFilterSinkHelper, out _Cookie);
 				_OnAutoFilterSinkHelper.m_dwCookie = _Cookie;
-				_OnAutoFilterSinkHelper.m_OnAutoFilterDelegate = A_1;
+				_OnAutoFilterSinkHelper.m_OnAutoFilterDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnAutoFilterSinkHelper);
 			}
 		}
@@ -1709,7 +1709,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnAutoFilter( IReportBoxEvents_OnAutoFilterEventHandler A_1)
+		public void remove_OnAutoFilter( IReportBoxEvents_OnAutoFilterEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -1722,7 +1722,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnAutoFilterSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnAutoFilterSinkHelper.m_OnAutoFilterDelegate != null && _OnAutoFilterSinkHelper.m_OnAutoFilterDelegate.Equals(A_1))
+					if(_OnAutoFilterSinkHelper.m_OnAutoFilterDelegate != null && _OnAutoFilterSinkHelper.m_OnAutoFilterDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnAutoFilterSinkHelper.m_dwCookie);
@@ -1741,7 +1741,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnObjectActivate( IReportBoxEvents_OnObjectActivateEventHandler A_1)
+		public void add_OnObjectActivate( IReportBoxEvents_OnObjectActivateEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1754,7 +1754,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnObjectActivateSinkHelper, out _Cookie);
 				_OnObjectActivateSinkHelper.m_dwCookie = _Cookie;
-				_OnObjectActivateSinkHelper.m_OnObjectActivateDelegate = A_1;
+				_OnObjectActivateSinkHelper.m_OnObjectActivateDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnObjectActivateSinkHelper);
 			}
 		}
@@ -1762,7 +1762,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnObjectActivate( IReportBoxEvents_OnObjectActivateEventHandler A_1)
+		public void remove_OnObjectActivate( IReportBoxEvents_OnObjectActivateEventHandler handler)
 		{
 			// Removal follows the shared pattern described for remove_OnChangeCellContent.
 			lock(this)
@@ -1775,7 +1775,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnObjectActivateSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnObjectActivateSinkHelper.m_OnObjectActivateDelegate != null && _OnObjectActivateSinkHelper.m_OnObjectActivateDelegate.Equals(A_1))
+					if(_OnObjectActivateSinkHelper.m_OnObjectActivateDelegate != null && _OnObjectActivateSinkHelper.m_OnObjectActivateDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnObjectActivateSinkHelper.m_dwCookie);
@@ -1794,7 +1794,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Add a new sink to the connection point.
 		/// </summary>
-		public void add_OnProtectionFail( IReportBoxEvents_OnProtectionFailEventHandler A_1)
+		public void add_OnProtectionFail( IReportBoxEvents_OnProtectionFailEventHandler handler)
 		{
 			// Same lock and lazy connection as the other add methods.
 			lock(this)
@@ -1807,7 +1807,7 @@ namespace Dorlalix.P5.Interop.Report
 				int _Cookie = 0;
 				m_ConnectionPoint.Advise(_OnProtectionFailSinkHelper, out _Cookie);
 				_OnProtectionFailSinkHelper.m_dwCookie = _Cookie;
-				_OnProtectionFailSinkHelper.m_OnProtectionFailDelegate = A_1;
+				_OnProtectionFailSinkHelper.m_OnProtectionFailDelegate = handler;
 				m_aEventSinkHelpers.Add(_OnProtectionFailSinkHelper);
 			}
 		}
@@ -1815,7 +1815,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Remove a sink from the connection point.
 		/// </summary>
-		public void remove_OnProtectionFail( IReportBoxEvents_OnProtectionFailEventHandler A_1)
+		public void remove_OnProtectionFail( IReportBoxEvents_OnProtectionFailEventHandler handler)
 		{
 			// A null list makes this removal a no-op.
 			lock(this)
@@ -1828,7 +1828,7 @@ namespace Dorlalix.P5.Interop.Report
 				for(int index = 0; index < count; index++)
 				{
 					IReportBoxEvents_SinkHelper _OnProtectionFailSinkHelper = (IReportBoxEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if(_OnProtectionFailSinkHelper.m_OnProtectionFailDelegate != null && _OnProtectionFailSinkHelper.m_OnProtectionFailDelegate.Equals(A_1))
+					if(_OnProtectionFailSinkHelper.m_OnProtectionFailDelegate != null && _OnProtectionFailSinkHelper.m_OnProtectionFailDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(_OnProtectionFailSinkHelper.m_dwCookie);

@@ -107,7 +107,7 @@ namespace Dorlalix.P5.Interop.Report
         /// unchanged. Any exception the handler throws is not caught here and propagates back to
         /// the control that raised the event.
         /// </summary>
-        public void OnChangeCellContent(object A_1, ReportCellContentChangeEventArgs A_2)
+        public void OnChangeCellContent(object Sender, ReportCellContentChangeEventArgs Args)
         {
             // The null check is what allows events to arrive before any handler is attached.
             // Removing it would raise NullReferenceException inside the control's event call for
@@ -117,23 +117,23 @@ namespace Dorlalix.P5.Interop.Report
                 // The field is read twice, once for the test and once for the call. If another
                 // thread clears it in between, the call fails, so handlers should be changed only
                 // on the thread that receives the events.
-                this.m_OnChangeCellContentDelegate(A_1, A_2);
+                this.m_OnChangeCellContentDelegate(Sender, Args);
             }
         }
 
-        public void OnEnter(object A_1, EventArgs A_2)
+        public void OnEnter(object Sender, EventArgs Args)
         {
             if (this.m_OnEnterDelegate != null)
             {
-                this.m_OnEnterDelegate(A_1, A_2);
+                this.m_OnEnterDelegate(Sender, Args);
             }
         }
 
-        public void OnExit(object A_1, EventArgs A_2)
+        public void OnExit(object Sender, EventArgs Args)
         {
             if (this.m_OnExitDelegate != null)
             {
-                this.m_OnExitDelegate(A_1, A_2);
+                this.m_OnExitDelegate(Sender, Args);
             }
         }
 
@@ -141,51 +141,51 @@ namespace Dorlalix.P5.Interop.Report
         /// Key down and key up share one argument type, so a single handler type could serve both,
         /// but each event still has its own field and can be wired separately.
         /// </summary>
-        public void OnKeyDown(object A_1, KeyEventArgs A_2)
+        public void OnKeyDown(object Sender, KeyEventArgs Args)
         {
             if (this.m_OnKeyDownDelegate != null)
             {
-                this.m_OnKeyDownDelegate(A_1, A_2);
+                this.m_OnKeyDownDelegate(Sender, Args);
             }
         }
 
-        public void OnKeyPress(object A_1, KeyPressEventArgs A_2)
+        public void OnKeyPress(object Sender, KeyPressEventArgs Args)
         {
             if (this.m_OnKeyPressDelegate != null)
             {
-                this.m_OnKeyPressDelegate(A_1, A_2);
+                this.m_OnKeyPressDelegate(Sender, Args);
             }
         }
 
-        public void OnKeyUp(object A_1, KeyEventArgs A_2)
+        public void OnKeyUp(object Sender, KeyEventArgs Args)
         {
             if (this.m_OnKeyUpDelegate != null)
             {
-                this.m_OnKeyUpDelegate(A_1, A_2);
+                this.m_OnKeyUpDelegate(Sender, Args);
             }
         }
 
-        public void OnMouseWheel(object A_1, MouseWheelEventArgs A_2)
+        public void OnMouseWheel(object Sender, MouseWheelEventArgs Args)
         {
             if (this.m_OnMouseWheelDelegate != null)
             {
-                this.m_OnMouseWheelDelegate(A_1, A_2);
+                this.m_OnMouseWheelDelegate(Sender, Args);
             }
         }
 
-        public void OnClick(object A_1, MouseEventArgs A_2)
+        public void OnClick(object Sender, MouseEventArgs Args)
         {
             if (this.m_OnClickDelegate != null)
             {
-                this.m_OnClickDelegate(A_1, A_2);
+                this.m_OnClickDelegate(Sender, Args);
             }
         }
 
-        public void OnDblClick(object A_1, MouseEventArgs A_2)
+        public void OnDblClick(object Sender, MouseEventArgs Args)
         {
             if (this.m_OnDblClickDelegate != null)
             {
-                this.m_OnDblClickDelegate(A_1, A_2);
+                this.m_OnDblClickDelegate(Sender, Args);
             }
         }
 
@@ -193,67 +193,67 @@ namespace Dorlalix.P5.Interop.Report
         /// Mouse down and mouse up take MouseClickEventArgs, while click, double-click and mouse
         /// move take MouseEventArgs. A handler meant for one group does not fit the other.
         /// </summary>
-        public void OnMouseDown(object A_1, MouseClickEventArgs A_2)
+        public void OnMouseDown(object Sender, MouseClickEventArgs Args)
         {
             if (this.m_OnMouseDownDelegate != null)
             {
-                this.m_OnMouseDownDelegate(A_1, A_2);
+                this.m_OnMouseDownDelegate(Sender, Args);
             }
         }
 
-        public void OnMouseUp(object A_1, MouseClickEventArgs A_2)
+        public void OnMouseUp(object Sender, MouseClickEventArgs Args)
         {
             if (this.m_OnMouseUpDelegate != null)
             {
-                this.m_OnMouseUpDelegate(A_1, A_2);
+                this.m_OnMouseUpDelegate(Sender, Args);
             }
         }
 
-        public void OnMouseMove(object A_1, MouseEventArgs A_2)
+        public void OnMouseMove(object Sender, MouseEventArgs Args)
         {
             if (this.m_OnMouseMoveDelegate != null)
             {
-                this.m_OnMouseMoveDelegate(A_1, A_2);
+                this.m_OnMouseMoveDelegate(Sender, Args);
             }
         }
 
-        public void OnDragDrop(object A_1, DragEventArgs A_2)
+        public void OnDragDrop(object Sender, DragEventArgs Args)
         {
             if (this.m_OnDragDropDelegate != null)
             {
-                this.m_OnDragDropDelegate(A_1, A_2);
+                this.m_OnDragDropDelegate(Sender, Args);
             }
         }
 
-        public void OnDragEnter(object A_1, DragEventArgs A_2)
+        public void OnDragEnter(object Sender, DragEventArgs Args)
         {
             if (this.m_OnDragEnterDelegate != null)
             {
-                this.m_OnDragEnterDelegate(A_1, A_2);
+                this.m_OnDragEnterDelegate(Sender, Args);
             }
         }
 
-        public void OnDragLeave(object A_1, EventArgs A_2)
+        public void OnDragLeave(object Sender, EventArgs Args)
         {
             if (this.m_OnDragLeaveDelegate != null)
             {
-                this.m_OnDragLeaveDelegate(A_1, A_2);
+                this.m_OnDragLeaveDelegate(Sender, Args);
             }
         }
 
-        public void OnDragOver(object A_1, DragEventArgs A_2)
+        public void OnDragOver(object Sender, DragEventArgs Args)
         {
             if (this.m_OnDragOverDelegate != null)
             {
-                this.m_OnDragOverDelegate(A_1, A_2);
+                this.m_OnDragOverDelegate(Sender, Args);
             }
         }
 
-        public void OnBeginDrag(object A_1, BeginDragEventArgs A_2)
+        public void OnBeginDrag(object Sender, BeginDragEventArgs Args)
         {
             if (this.m_OnBeginDragDelegate != null)
             {
-                this.m_OnBeginDragDelegate(A_1, A_2);
+                this.m_OnBeginDragDelegate(Sender, Args);
             }
         }
 
@@ -261,43 +261,43 @@ namespace Dorlalix.P5.Interop.Report
         /// Key preview has its own argument type, separate from KeyEventArgs, and is dispatched
         /// independently of key down, key press and key up.
         /// </summary>
-        public void OnKeyPreview(object A_1, KeyPreviewEventArgs A_2)
+        public void OnKeyPreview(object Sender, KeyPreviewEventArgs Args)
         {
             if (this.m_OnKeyPreviewDelegate != null)
             {
-                this.m_OnKeyPreviewDelegate(A_1, A_2);
+                this.m_OnKeyPreviewDelegate(Sender, Args);
             }
         }
 
-        public void OnCellClick(object A_1, ReportCellEventArgs A_2)
+        public void OnCellClick(object Sender, ReportCellEventArgs Args)
         {
             if (this.m_OnCellClickDelegate != null)
             {
-                this.m_OnCellClickDelegate(A_1, A_2);
+                this.m_OnCellClickDelegate(Sender, Args);
             }
         }
 
-        public void OnRowClick(object A_1, ReportRowEventArgs A_2)
+        public void OnRowClick(object Sender, ReportRowEventArgs Args)
         {
             if (this.m_OnRowClickDelegate != null)
             {
-                this.m_OnRowClickDelegate(A_1, A_2);
+                this.m_OnRowClickDelegate(Sender, Args);
             }
         }
 
-        public void OnColumnClick(object A_1, ReportColumnEventArgs A_2)
+        public void OnColumnClick(object Sender, ReportColumnEventArgs Args)
         {
             if (this.m_OnColumnClickDelegate != null)
             {
-                this.m_OnColumnClickDelegate(A_1, A_2);
+                this.m_OnColumnClickDelegate(Sender, Args);
             }
         }
 
-        public void OnTableClick(object A_1, ReportEventArgs A_2)
+        public void OnTableClick(object Sender, ReportEventArgs Args)
         {
             if (this.m_OnTableClickDelegate != null)
             {
-                this.m_OnTableClickDelegate(A_1, A_2);
+                this.m_OnTableClickDelegate(Sender, Args);
             }
         }
 
@@ -307,19 +307,19 @@ namespace Dorlalix.P5.Interop.Report
         /// reaches the control only through the shared argument object, because nothing is returned
         /// from this method.
         /// </summary>
-        public void OnBeforeEdit(object A_1, ReportBeforeEditEventArgs A_2)
+        public void OnBeforeEdit(object Sender, ReportBeforeEditEventArgs Args)
         {
             if (this.m_OnBeforeEditDelegate != null)
             {
-                this.m_OnBeforeEditDelegate(A_1, A_2);
+                this.m_OnBeforeEditDelegate(Sender, Args);
             }
         }
 
-        public void OnAfterEdit(object A_1, ReportAfterEditEventArgs A_2)
+        public void OnAfterEdit(object Sender, ReportAfterEditEventArgs Args)
         {
             if (this.m_OnAfterEditDelegate != null)
             {
-                this.m_OnAfterEditDelegate(A_1, A_2);
+                this.m_OnAfterEditDelegate(Sender, Args);
             }
         }
 
@@ -328,67 +328,67 @@ namespace Dorlalix.P5.Interop.Report
         /// plain cell click. One handler method can serve all three, but each event still needs its
         /// own registration.
         /// </summary>
-        public void OnHyperlinkClick(object A_1, ReportCellEventArgs A_2)
+        public void OnHyperlinkClick(object Sender, ReportCellEventArgs Args)
         {
             if (this.m_OnHyperlinkClickDelegate != null)
             {
-                this.m_OnHyperlinkClickDelegate(A_1, A_2);
+                this.m_OnHyperlinkClickDelegate(Sender, Args);
             }
         }
 
-        public void OnSelectionChange(object A_1, ReportEventArgs A_2)
+        public void OnSelectionChange(object Sender, ReportEventArgs Args)
         {
             if (this.m_OnSelectionChangeDelegate != null)
             {
-                this.m_OnSelectionChangeDelegate(A_1, A_2);
+                this.m_OnSelectionChangeDelegate(Sender, Args);
             }
         }
 
-        public void OnScaleChange(object A_1, ReportScaleChangeEventArgs A_2)
+        public void OnScaleChange(object Sender, ReportScaleChangeEventArgs Args)
         {
             if (this.m_OnScaleChangeDelegate != null)
             {
-                this.m_OnScaleChangeDelegate(A_1, A_2);
+                this.m_OnScaleChangeDelegate(Sender, Args);
             }
         }
 
-        public void OnCellPictureClick(object A_1, ReportCellEventArgs A_2)
+        public void OnCellPictureClick(object Sender, ReportCellEventArgs Args)
         {
             if (this.m_OnCellPictureClickDelegate != null)
             {
-                this.m_OnCellPictureClickDelegate(A_1, A_2);
+                this.m_OnCellPictureClickDelegate(Sender, Args);
             }
         }
 
-        public void OnCellChange(object A_1, ReportCellChangeEventArgs A_2)
+        public void OnCellChange(object Sender, ReportCellChangeEventArgs Args)
         {
             if (this.m_OnCellChangeDelegate != null)
             {
-                this.m_OnCellChangeDelegate(A_1, A_2);
+                this.m_OnCellChangeDelegate(Sender, Args);
             }
         }
 
-        public void OnBeforeCellChange(object A_1, ReportBeforeCellChangeEventArgs A_2)
+        public void OnBeforeCellChange(object Sender, ReportBeforeCellChangeEventArgs Args)
         {
             if (this.m_OnBeforeCellChangeDelegate != null)
             {
-                this.m_OnBeforeCellChangeDelegate(A_1, A_2);
+                this.m_OnBeforeCellChangeDelegate(Sender, Args);
             }
         }
 
-        public void OnAutoFilter(object A_1, ReportAutoFilterEventArgs A_2)
+        public void OnAutoFilter(object Sender, ReportAutoFilterEventArgs Args)
         {
             if (this.m_OnAutoFilterDelegate != null)
             {
-                this.m_OnAutoFilterDelegate(A_1, A_2);
+                this.m_OnAutoFilterDelegate(Sender, Args);
             }
         }
 
-        public void OnObjectActivate(object A_1, ReportObjectEventArgs A_2)
+        public void OnObjectActivate(object Sender, ReportObjectEventArgs Args)
         {
             if (this.m_OnObjectActivateDelegate != null)
             {
-                this.m_OnObjectActivateDelegate(A_1, A_2);
+                this.m_OnObjectActivateDelegate(Sender, Args);
             }
         }
 
@@ -396,11 +396,11 @@ namespace Dorlalix.P5.Interop.Report
         /// Protection failures go to the host's handler the same way as every other event. If no
         /// handler is registered, the failure is dropped here without any notice.
         /// </summary>
-        public void OnProtectionFail(object A_1, ReportProtectionFailEventArgs A_2)
+        public void OnProtectionFail(object Sender, ReportProtectionFailEventArgs Args)
         {
             if (this.m_OnProtectionFailDelegate != null)
             {
-                this.m_OnProtectionFailDelegate(A_1, A_2);
+                this.m_OnProtectionFailDelegate(Sender, Args);
             }
         }
     }

@@ -63,7 +63,7 @@ namespace Dorlalix.P5.Interop.Report
 		}
 		#region Event add and remove fxns
 		// helper fxns to hookup and unhook event handlers on underlying COM object
-		public void add_OnEnter(IReportControlPanelEvents_OnEnterEventHandler pValue)
+		public void add_OnEnter(IReportControlPanelEvents_OnEnterEventHandler handler)
 		{
 			// All add and remove methods lock the same object. This keeps the check before Init,
 			// the list and the release of the connection point from interleaving between threads.
@@ -87,12 +87,12 @@ namespace Dorlalix.P5.Interop.Report
 				// The cookie identifies this connection, and remove passes it to Unadvise, so it
 				// has to be stored on the sink before the sink goes into the list.
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnEnterDelegate = pValue;
+				sinkHelper.m_OnEnterDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
-		public void remove_OnEnter( IReportControlPanelEvents_OnEnterEventHandler pValue )
+		public void remove_OnEnter( IReportControlPanelEvents_OnEnterEventHandler handler )
 		{
 			lock(this)
 			{
@@ -114,7 +114,7 @@ namespace Dorlalix.P5.Interop.Report
 						// Sinks for other event kinds have this field null and are skipped.
 						// Delegate Equals compares target and method, so a new delegate for the
 						// same method on the same object matches the one that was added.
-						if (null != eventSink.m_OnEnterDelegate && (eventSink.m_OnEnterDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnEnterDelegate && (eventSink.m_OnEnterDelegate.Equals(handler )))
 					{
 						// Only the first matching sink is removed per call.
 						m_aEventSinkHelpers.RemoveAt(i);
@@ -143,7 +143,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, with the handler kept in the sink's OnExit field.
 		/// </summary>
-		public void add_OnExit(IReportControlPanelEvents_OnExitEventHandler pValue)
+		public void add_OnExit(IReportControlPanelEvents_OnExitEventHandler handler)
 		{
 			lock(this)
 			{
@@ -158,7 +158,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnExitDelegate = pValue;
+				sinkHelper.m_OnExitDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -166,7 +166,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter; only sinks whose OnExit field equals the handler match.
 		/// </summary>
-		public void remove_OnExit( IReportControlPanelEvents_OnExitEventHandler pValue )
+		public void remove_OnExit( IReportControlPanelEvents_OnExitEventHandler handler )
 		{
 			lock(this)
 			{
@@ -178,7 +178,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnExitDelegate && (eventSink.m_OnExitDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnExitDelegate && (eventSink.m_OnExitDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -202,7 +202,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnKeyDown.
 		/// </summary>
-		public void add_OnKeyDown(IReportControlPanelEvents_OnKeyDownEventHandler pValue)
+		public void add_OnKeyDown(IReportControlPanelEvents_OnKeyDownEventHandler handler)
 		{
 			lock(this)
 			{
@@ -217,7 +217,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnKeyDownDelegate = pValue;
+				sinkHelper.m_OnKeyDownDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -225,7 +225,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnKeyDown field.
 		/// </summary>
-		public void remove_OnKeyDown( IReportControlPanelEvents_OnKeyDownEventHandler pValue )
+		public void remove_OnKeyDown( IReportControlPanelEvents_OnKeyDownEventHandler handler )
 		{
 			lock(this)
 			{
@@ -237,7 +237,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnKeyDownDelegate && (eventSink.m_OnKeyDownDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnKeyDownDelegate && (eventSink.m_OnKeyDownDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -261,7 +261,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnKeyPress.
 		/// </summary>
-		public void add_OnKeyPress(IReportControlPanelEvents_OnKeyPressEventHandler pValue)
+		public void add_OnKeyPress(IReportControlPanelEvents_OnKeyPressEventHandler handler)
 		{
 			lock(this)
 			{
@@ -276,7 +276,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnKeyPressDelegate = pValue;
+				sinkHelper.m_OnKeyPressDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -284,7 +284,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnKeyPress field.
 		/// </summary>
-		public void remove_OnKeyPress( IReportControlPanelEvents_OnKeyPressEventHandler pValue )
+		public void remove_OnKeyPress( IReportControlPanelEvents_OnKeyPressEventHandler handler )
 		{
 			lock(this)
 			{
@@ -296,7 +296,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnKeyPressDelegate && (eventSink.m_OnKeyPressDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnKeyPressDelegate && (eventSink.m_OnKeyPressDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -320,7 +320,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnKeyUp.
 		/// </summary>
-		public void add_OnKeyUp(IReportControlPanelEvents_OnKeyUpEventHandler pValue)
+		public void add_OnKeyUp(IReportControlPanelEvents_OnKeyUpEventHandler handler)
 		{
 			lock(this)
 			{
@@ -335,7 +335,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnKeyUpDelegate = pValue;
+				sinkHelper.m_OnKeyUpDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -343,7 +343,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnKeyUp field.
 		/// </summary>
-		public void remove_OnKeyUp( IReportControlPanelEvents_OnKeyUpEventHandler pValue )
+		public void remove_OnKeyUp( IReportControlPanelEvents_OnKeyUpEventHandler handler )
 		{
 			lock(this)
 			{
@@ -355,7 +355,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnKeyUpDelegate && (eventSink.m_OnKeyUpDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnKeyUpDelegate && (eventSink.m_OnKeyUpDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -379,7 +379,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnMouseWheel.
 		/// </summary>
-		public void add_OnMouseWheel(IReportControlPanelEvents_OnMouseWheelEventHandler pValue)
+		public void add_OnMouseWheel(IReportControlPanelEvents_OnMouseWheelEventHandler handler)
 		{
 			lock(this)
 			{
@@ -394,7 +394,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnMouseWheelDelegate = pValue;
+				sinkHelper.m_OnMouseWheelDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -402,7 +402,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnMouseWheel field.
 		/// </summary>
-		public void remove_OnMouseWheel( IReportControlPanelEvents_OnMouseWheelEventHandler pValue )
+		public void remove_OnMouseWheel( IReportControlPanelEvents_OnMouseWheelEventHandler handler )
 		{
 			lock(this)
 			{
@@ -414,7 +414,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnMouseWheelDelegate && (eventSink.m_OnMouseWheelDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnMouseWheelDelegate && (eventSink.m_OnMouseWheelDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -438,7 +438,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnClick.
 		/// </summary>
-		public void add_OnClick(IReportControlPanelEvents_OnClickEventHandler pValue)
+		public void add_OnClick(IReportControlPanelEvents_OnClickEventHandler handler)
 		{
 			lock(this)
 			{
@@ -453,7 +453,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnClickDelegate = pValue;
+				sinkHelper.m_OnClickDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -461,7 +461,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnClick field.
 		/// </summary>
-		public void remove_OnClick( IReportControlPanelEvents_OnClickEventHandler pValue )
+		public void remove_OnClick( IReportControlPanelEvents_OnClickEventHandler handler )
 		{
 			lock(this)
 			{
@@ -473,7 +473,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnClickDelegate && (eventSink.m_OnClickDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnClickDelegate && (eventSink.m_OnClickDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -497,7 +497,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnDblClick.
 		/// </summary>
-		public void add_OnDblClick(IReportControlPanelEvents_OnDblClickEventHandler pValue)
+		public void add_OnDblClick(IReportControlPanelEvents_OnDblClickEventHandler handler)
 		{
 			lock(this)
 			{
@@ -512,7 +512,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnDblClickDelegate = pValue;
+				sinkHelper.m_OnDblClickDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -520,7 +520,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnDblClick field.
 		/// </summary>
-		public void remove_OnDblClick( IReportControlPanelEvents_OnDblClickEventHandler pValue )
+		public void remove_OnDblClick( IReportControlPanelEvents_OnDblClickEventHandler handler )
 		{
 			lock(this)
 			{
@@ -532,7 +532,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnDblClickDelegate && (eventSink.m_OnDblClickDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnDblClickDelegate && (eventSink.m_OnDblClickDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -556,7 +556,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnMouseDown.
 		/// </summary>
-		public void add_OnMouseDown(IReportControlPanelEvents_OnMouseDownEventHandler pValue)
+		public void add_OnMouseDown(IReportControlPanelEvents_OnMouseDownEventHandler handler)
 		{
 			lock(this)
 			{
@@ -571,7 +571,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnMouseDownDelegate = pValue;
+				sinkHelper.m_OnMouseDownDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -579,7 +579,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnMouseDown field.
 		/// </summary>
-		public void remove_OnMouseDown( IReportControlPanelEvents_OnMouseDownEventHandler pValue )
+		public void remove_OnMouseDown( IReportControlPanelEvents_OnMouseDownEventHandler handler )
 		{
 			lock(this)
 			{
@@ -591,7 +591,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnMouseDownDelegate && (eventSink.m_OnMouseDownDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnMouseDownDelegate && (eventSink.m_OnMouseDownDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -615,7 +615,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnMouseUp.
 		/// </summary>
-		public void add_OnMouseUp(IReportControlPanelEvents_OnMouseUpEventHandler pValue)
+		public void add_OnMouseUp(IReportControlPanelEvents_OnMouseUpEventHandler handler)
 		{
 			lock(this)
 			{
@@ -630,7 +630,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnMouseUpDelegate = pValue;
+				sinkHelper.m_OnMouseUpDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -638,7 +638,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnMouseUp field.
 		/// </summary>
-		public void remove_OnMouseUp( IReportControlPanelEvents_OnMouseUpEventHandler pValue )
+		public void remove_OnMouseUp( IReportControlPanelEvents_OnMouseUpEventHandler handler )
 		{
 			lock(this)
 			{
@@ -650,7 +650,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnMouseUpDelegate && (eventSink.m_OnMouseUpDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnMouseUpDelegate && (eventSink.m_OnMouseUpDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -674,7 +674,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnMouseMove.
 		/// </summary>
-		public void add_OnMouseMove(IReportControlPanelEvents_OnMouseMoveEventHandler pValue)
+		public void add_OnMouseMove(IReportControlPanelEvents_OnMouseMoveEventHandler handler)
 		{
 			lock(this)
 			{
@@ -689,7 +689,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnMouseMoveDelegate = pValue;
+				sinkHelper.m_OnMouseMoveDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -697,7 +697,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnMouseMove field.
 		/// </summary>
-		public void remove_OnMouseMove( IReportControlPanelEvents_OnMouseMoveEventHandler pValue )
+		public void remove_OnMouseMove( IReportControlPanelEvents_OnMouseMoveEventHandler handler )
 		{
 			lock(this)
 			{
@@ -709,7 +709,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnMouseMoveDelegate && (eventSink.m_OnMouseMoveDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnMouseMoveDelegate && (eventSink.m_OnMouseMoveDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -733,7 +733,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnDragDrop.
 		/// </summary>
-		public void add_OnDragDrop(IReportControlPanelEvents_OnDragDropEventHandler pValue)
+		public void add_OnDragDrop(IReportControlPanelEvents_OnDragDropEventHandler handler)
 		{
 			lock(this)
 			{
@@ -748,7 +748,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnDragDropDelegate = pValue;
+				sinkHelper.m_OnDragDropDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -756,7 +756,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnDragDrop field.
 		/// </summary>
-		public void remove_OnDragDrop( IReportControlPanelEvents_OnDragDropEventHandler pValue )
+		public void remove_OnDragDrop( IReportControlPanelEvents_OnDragDropEventHandler handler )
 		{
 			lock(this)
 			{
@@ -768,7 +768,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnDragDropDelegate && (eventSink.m_OnDragDropDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnDragDropDelegate && (eventSink.m_OnDragDropDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -792,7 +792,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnDragEnter.
 		/// </summary>
-		public void add_OnDragEnter(IReportControlPanelEvents_OnDragEnterEventHandler pValue)
+		public void add_OnDragEnter(IReportControlPanelEvents_OnDragEnterEventHandler handler)
 		{
 			lock(this)
 			{
@@ -807,7 +807,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnDragEnterDelegate = pValue;
+				sinkHelper.m_OnDragEnterDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -815,7 +815,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnDragEnter field.
 		/// </summary>
-		public void remove_OnDragEnter( IReportControlPanelEvents_OnDragEnterEventHandler pValue )
+		public void remove_OnDragEnter( IReportControlPanelEvents_OnDragEnterEventHandler handler )
 		{
 			lock(this)
 			{
@@ -827,7 +827,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnDragEnterDelegate && (eventSink.m_OnDragEnterDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnDragEnterDelegate && (eventSink.m_OnDragEnterDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -851,7 +851,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnDragLeave.
 		/// </summary>
-		public void add_OnDragLeave(IReportControlPanelEvents_OnDragLeaveEventHandler pValue)
+		public void add_OnDragLeave(IReportControlPanelEvents_OnDragLeaveEventHandler handler)
 		{
 			lock(this)
 			{
@@ -866,7 +866,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnDragLeaveDelegate = pValue;
+				sinkHelper.m_OnDragLeaveDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -874,7 +874,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnDragLeave field.
 		/// </summary>
-		public void remove_OnDragLeave( IReportControlPanelEvents_OnDragLeaveEventHandler pValue )
+		public void remove_OnDragLeave( IReportControlPanelEvents_OnDragLeaveEventHandler handler )
 		{
 			lock(this)
 			{
@@ -886,7 +886,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnDragLeaveDelegate && (eventSink.m_OnDragLeaveDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnDragLeaveDelegate && (eventSink.m_OnDragLeaveDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -910,7 +910,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnDragOver.
 		/// </summary>
-		public void add_OnDragOver(IReportControlPanelEvents_OnDragOverEventHandler pValue)
+		public void add_OnDragOver(IReportControlPanelEvents_OnDragOverEventHandler handler)
 		{
 			lock(this)
 			{
@@ -925,7 +925,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnDragOverDelegate = pValue;
+				sinkHelper.m_OnDragOverDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -933,7 +933,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnDragOver field.
 		/// </summary>
-		public void remove_OnDragOver( IReportControlPanelEvents_OnDragOverEventHandler pValue )
+		public void remove_OnDragOver( IReportControlPanelEvents_OnDragOverEventHandler handler )
 		{
 			lock(this)
 			{
@@ -945,7 +945,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnDragOverDelegate && (eventSink.m_OnDragOverDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnDragOverDelegate && (eventSink.m_OnDragOverDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -969,7 +969,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnBeginDrag.
 		/// </summary>
-		public void add_OnBeginDrag(IReportControlPanelEvents_OnBeginDragEventHandler pValue)
+		public void add_OnBeginDrag(IReportControlPanelEvents_OnBeginDragEventHandler handler)
 		{
 			lock(this)
 			{
@@ -984,7 +984,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnBeginDragDelegate = pValue;
+				sinkHelper.m_OnBeginDragDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -992,7 +992,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnBeginDrag field.
 		/// </summary>
-		public void remove_OnBeginDrag( IReportControlPanelEvents_OnBeginDragEventHandler pValue )
+		public void remove_OnBeginDrag( IReportControlPanelEvents_OnBeginDragEventHandler handler )
 		{
 			lock(this)
 			{
@@ -1004,7 +1004,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnBeginDragDelegate && (eventSink.m_OnBeginDragDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnBeginDragDelegate && (eventSink.m_OnBeginDragDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -1028,7 +1028,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as add_OnEnter, for OnKeyPreview.
 		/// </summary>
-		public void add_OnKeyPreview(IReportControlPanelEvents_OnKeyPreviewEventHandler pValue)
+		public void add_OnKeyPreview(IReportControlPanelEvents_OnKeyPreviewEventHandler handler)
 		{
 			lock(this)
 			{
@@ -1043,7 +1043,7 @@ namespace Dorlalix.P5.Interop.Report
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie );
 				
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnKeyPreviewDelegate = pValue;
+				sinkHelper.m_OnKeyPreviewDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
@@ -1051,7 +1051,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// <summary>
 		/// Same scheme as remove_OnEnter, matching on the OnKeyPreview field.
 		/// </summary>
-		public void remove_OnKeyPreview( IReportControlPanelEvents_OnKeyPreviewEventHandler pValue )
+		public void remove_OnKeyPreview( IReportControlPanelEvents_OnKeyPreviewEventHandler handler )
 		{
 			lock(this)
 			{
@@ -1063,7 +1063,7 @@ namespace Dorlalix.P5.Interop.Report
 					for (int i = 0; i < eventSinkCount; i++)
 					{
 						eventSink = (IReportControlPanelEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != eventSink.m_OnKeyPreviewDelegate && (eventSink.m_OnKeyPreviewDelegate.Equals(pValue )))
+						if (null != eventSink.m_OnKeyPreviewDelegate && (eventSink.m_OnKeyPreviewDelegate.Equals(handler )))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);

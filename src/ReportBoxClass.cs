@@ -225,201 +225,201 @@ public class ReportBoxClass : IReportBox, ReportBox, IReportBoxEvents_Event
 	public virtual extern void FindReplaceEx([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Tab.ITabCellSearch CellSearch, [In] bool Replace);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnChangeCellContent(IReportBoxEvents_OnChangeCellContentEventHandler A_1);
+	public virtual extern void add_OnChangeCellContent(IReportBoxEvents_OnChangeCellContentEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnChangeCellContent(IReportBoxEvents_OnChangeCellContentEventHandler A_1);
+	public virtual extern void remove_OnChangeCellContent(IReportBoxEvents_OnChangeCellContentEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnEnter(IReportBoxEvents_OnEnterEventHandler A_1);
+	public virtual extern void add_OnEnter(IReportBoxEvents_OnEnterEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnEnter(IReportBoxEvents_OnEnterEventHandler A_1);
+	public virtual extern void remove_OnEnter(IReportBoxEvents_OnEnterEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnExit(IReportBoxEvents_OnExitEventHandler A_1);
+	public virtual extern void add_OnExit(IReportBoxEvents_OnExitEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnExit(IReportBoxEvents_OnExitEventHandler A_1);
+	public virtual extern void remove_OnExit(IReportBoxEvents_OnExitEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnKeyDown(IReportBoxEvents_OnKeyDownEventHandler A_1);
+	public virtual extern void add_OnKeyDown(IReportBoxEvents_OnKeyDownEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnKeyDown(IReportBoxEvents_OnKeyDownEventHandler A_1);
+	public virtual extern void remove_OnKeyDown(IReportBoxEvents_OnKeyDownEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnKeyPress(IReportBoxEvents_OnKeyPressEventHandler A_1);
+	public virtual extern void add_OnKeyPress(IReportBoxEvents_OnKeyPressEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnKeyPress(IReportBoxEvents_OnKeyPressEventHandler A_1);
+	public virtual extern void remove_OnKeyPress(IReportBoxEvents_OnKeyPressEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnKeyUp(IReportBoxEvents_OnKeyUpEventHandler A_1);
+	public virtual extern void add_OnKeyUp(IReportBoxEvents_OnKeyUpEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnKeyUp(IReportBoxEvents_OnKeyUpEventHandler A_1);
+	public virtual extern void remove_OnKeyUp(IReportBoxEvents_OnKeyUpEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnMouseWheel(IReportBoxEvents_OnMouseWheelEventHandler A_1);
+	public virtual extern void add_OnMouseWheel(IReportBoxEvents_OnMouseWheelEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnMouseWheel(IReportBoxEvents_OnMouseWheelEventHandler A_1);
+	public virtual extern void remove_OnMouseWheel(IReportBoxEvents_OnMouseWheelEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnClick(IReportBoxEvents_OnClickEventHandler A_1);
+	public virtual extern void add_OnClick(IReportBoxEvents_OnClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnClick(IReportBoxEvents_OnClickEventHandler A_1);
+	public virtual extern void remove_OnClick(IReportBoxEvents_OnClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnDblClick(IReportBoxEvents_OnDblClickEventHandler A_1);
+	public virtual extern void add_OnDblClick(IReportBoxEvents_OnDblClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnDblClick(IReportBoxEvents_OnDblClickEventHandler A_1);
+	public virtual extern void remove_OnDblClick(IReportBoxEvents_OnDblClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnMouseDown(IReportBoxEvents_OnMouseDownEventHandler A_1);
+	public virtual extern void add_OnMouseDown(IReportBoxEvents_OnMouseDownEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnMouseDown(IReportBoxEvents_OnMouseDownEventHandler A_1);
+	public virtual extern void remove_OnMouseDown(IReportBoxEvents_OnMouseDownEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnMouseUp(IReportBoxEvents_OnMouseUpEventHandler A_1);
+	public virtual extern void add_OnMouseUp(IReportBoxEvents_OnMouseUpEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnMouseUp(IReportBoxEvents_OnMouseUpEventHandler A_1);
+	public virtual extern void remove_OnMouseUp(IReportBoxEvents_OnMouseUpEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnMouseMove(IReportBoxEvents_OnMouseMoveEventHandler A_1);
+	public virtual extern void add_OnMouseMove(IReportBoxEvents_OnMouseMoveEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnMouseMove(IReportBoxEvents_OnMouseMoveEventHandler A_1);
+	public virtual extern void remove_OnMouseMove(IReportBoxEvents_OnMouseMoveEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnDragDrop(IReportBoxEvents_OnDragDropEventHandler A_1);
+	public virtual extern void add_OnDragDrop(IReportBoxEvents_OnDragDropEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnDragDrop(IReportBoxEvents_OnDragDropEventHandler A_1);
+	public virtual extern void remove_OnDragDrop(IReportBoxEvents_OnDragDropEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnDragEnter(IReportBoxEvents_OnDragEnterEventHandler A_1);
+	public virtual extern void add_OnDragEnter(IReportBoxEvents_OnDragEnterEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnDragEnter(IReportBoxEvents_OnDragEnterEventHandler A_1);
+	public virtual extern void remove_OnDragEnter(IReportBoxEvents_OnDragEnterEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnDragLeave(IReportBoxEvents_OnDragLeaveEventHandler A_1);
+	public virtual extern void add_OnDragLeave(IReportBoxEvents_OnDragLeaveEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnDragLeave(IReportBoxEvents_OnDragLeaveEventHandler A_1);
+	public virtual extern void remove_OnDragLeave(IReportBoxEvents_OnDragLeaveEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnDragOver(IReportBoxEvents_OnDragOverEventHandler A_1);
+	public virtual extern void add_OnDragOver(IReportBoxEvents_OnDragOverEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnDragOver(IReportBoxEvents_OnDragOverEventHandler A_1);
+	public virtual extern void remove_OnDragOver(IReportBoxEvents_OnDragOverEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnBeginDrag(IReportBoxEvents_OnBeginDragEventHandler A_1);
+	public virtual extern void add_OnBeginDrag(IReportBoxEvents_OnBeginDragEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnBeginDrag(IReportBoxEvents_OnBeginDragEventHandler A_1);
+	public virtual extern void remove_OnBeginDrag(IReportBoxEvents_OnBeginDragEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnKeyPreview(IReportBoxEvents_OnKeyPreviewEventHandler A_1);
+	public virtual extern void add_OnKeyPreview(IReportBoxEvents_OnKeyPreviewEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnKeyPreview(IReportBoxEvents_OnKeyPreviewEventHandler A_1);
+	public virtual extern void remove_OnKeyPreview(IReportBoxEvents_OnKeyPreviewEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnCellClick(IReportBoxEvents_OnCellClickEventHandler A_1);
+	public virtual extern void add_OnCellClick(IReportBoxEvents_OnCellClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnCellClick(IReportBoxEvents_OnCellClickEventHandler A_1);
+	public virtual extern void remove_OnCellClick(IReportBoxEvents_OnCellClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnRowClick(IReportBoxEvents_OnRowClickEventHandler A_1);
+	public virtual extern void add_OnRowClick(IReportBoxEvents_OnRowClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnRowClick(IReportBoxEvents_OnRowClickEventHandler A_1);
+	public virtual extern void remove_OnRowClick(IReportBoxEvents_OnRowClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnColumnClick(IReportBoxEvents_OnColumnClickEventHandler A_1);
+	public virtual extern void add_OnColumnClick(IReportBoxEvents_OnColumnClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnColumnClick(IReportBoxEvents_OnColumnClickEventHandler A_1);
+	public virtual extern void remove_OnColumnClick(IReportBoxEvents_OnColumnClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnTableClick(IReportBoxEvents_OnTableClickEventHandler A_1);
+	public virtual extern void add_OnTableClick(IReportBoxEvents_OnTableClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnTableClick(IReportBoxEvents_OnTableClickEventHandler A_1);
+	public virtual extern void remove_OnTableClick(IReportBoxEvents_OnTableClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnBeforeEdit(IReportBoxEvents_OnBeforeEditEventHandler A_1);
+	public virtual extern void add_OnBeforeEdit(IReportBoxEvents_OnBeforeEditEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnBeforeEdit(IReportBoxEvents_OnBeforeEditEventHandler A_1);
+	public virtual extern void remove_OnBeforeEdit(IReportBoxEvents_OnBeforeEditEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnAfterEdit(IReportBoxEvents_OnAfterEditEventHandler A_1);
+	public virtual extern void add_OnAfterEdit(IReportBoxEvents_OnAfterEditEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnAfterEdit(IReportBoxEvents_OnAfterEditEventHandler A_1);
+	public virtual extern void remove_OnAfterEdit(IReportBoxEvents_OnAfterEditEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnHyperlinkClick(IReportBoxEvents_OnHyperlinkClickEventHandler A_1);
+	public virtual extern void add_OnHyperlinkClick(IReportBoxEvents_OnHyperlinkClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnHyperlinkClick(IReportBoxEvents_OnHyperlinkClickEventHandler A_1);
+	public virtual extern void remove_OnHyperlinkClick(IReportBoxEvents_OnHyperlinkClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnSelectionChange(IReportBoxEvents_OnSelectionChangeEventHandler A_1);
+	public virtual extern void add_OnSelectionChange(IReportBoxEvents_OnSelectionChangeEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnSelectionChange(IReportBoxEvents_OnSelectionChangeEventHandler A_1);
+	public virtual extern void remove_OnSelectionChange(IReportBoxEvents_OnSelectionChangeEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnScaleChange(IReportBoxEvents_OnScaleChangeEventHandler A_1);
+	public virtual extern void add_OnScaleChange(IReportBoxEvents_OnScaleChangeEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnScaleChange(IReportBoxEvents_OnScaleChangeEventHandler A_1);
+	public virtual extern void remove_OnScaleChange(IReportBoxEvents_OnScaleChangeEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnCellPictureClick(IReportBoxEvents_OnCellPictureClickEventHandler A_1);
+	public virtual extern void add_OnCellPictureClick(IReportBoxEvents_OnCellPictureClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnCellPictureClick(IReportBoxEvents_OnCellPictureClickEventHandler A_1);
+	public virtual extern void remove_OnCellPictureClick(IReportBoxEvents_OnCellPictureClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnCellChange(IReportBoxEvents_OnCellChangeEventHandler A_1);
+	public virtual extern void add_OnCellChange(IReportBoxEvents_OnCellChangeEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnCellChange(IReportBoxEvents_OnCellChangeEventHandler A_1);
+	public virtual extern void remove_OnCellChange(IReportBoxEvents_OnCellChangeEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnBeforeCellChange(IReportBoxEvents_OnBeforeCellChangeEventHandler A_1);
+	public virtual extern void add_OnBeforeCellChange(IReportBoxEvents_OnBeforeCellChangeEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnBeforeCellChange(IReportBoxEvents_OnBeforeCellChangeEventHandler A_1);
+	public virtual extern void remove_OnBeforeCellChange(IReportBoxEvents_OnBeforeCellChangeEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnAutoFilter(IReportBoxEvents_OnAutoFilterEventHandler A_1);
+	public virtual extern void add_OnAutoFilter(IReportBoxEvents_OnAutoFilterEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnAutoFilter(IReportBoxEvents_OnAutoFilterEventHandler A_1);
+	public virtual extern void remove_OnAutoFilter(IReportBoxEvents_OnAutoFilterEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnObjectActivate(IReportBoxEvents_OnObjectActivateEventHandler A_1);
+	public virtual extern void add_OnObjectActivate(IReportBoxEvents_OnObjectActivateEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnObjectActivate(IReportBoxEvents_OnObjectActivateEventHandler A_1);
+	public virtual extern void remove_OnObjectActivate(IReportBoxEvents_OnObjectActivateEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void add_OnProtectionFail(IReportBoxEvents_OnProtectionFailEventHandler A_1);
+	public virtual extern void add_OnProtectionFail(IReportBoxEvents_OnProtectionFailEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-	public virtual extern void remove_OnProtectionFail(IReportBoxEvents_OnProtectionFailEventHandler A_1);
+	public virtual extern void remove_OnProtectionFail(IReportBoxEvents_OnProtectionFailEventHandler handler);
 }
 }

@@ -276,104 +276,104 @@ public class ReportControlPanelClass : IReportControlPanel, ReportControlPanel, 
 	public virtual extern bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnEnter(IReportControlPanelEvents_OnEnterEventHandler pValue);
+	public virtual extern void add_OnEnter(IReportControlPanelEvents_OnEnterEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnEnter(IReportControlPanelEvents_OnEnterEventHandler pValue);
+	public virtual extern void remove_OnEnter(IReportControlPanelEvents_OnEnterEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnExit(IReportControlPanelEvents_OnExitEventHandler pValue);
+	public virtual extern void add_OnExit(IReportControlPanelEvents_OnExitEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnExit(IReportControlPanelEvents_OnExitEventHandler pValue);
+	public virtual extern void remove_OnExit(IReportControlPanelEvents_OnExitEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnKeyDown(IReportControlPanelEvents_OnKeyDownEventHandler pValue);
+	public virtual extern void add_OnKeyDown(IReportControlPanelEvents_OnKeyDownEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnKeyDown(IReportControlPanelEvents_OnKeyDownEventHandler pValue);
+	public virtual extern void remove_OnKeyDown(IReportControlPanelEvents_OnKeyDownEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnKeyPress(IReportControlPanelEvents_OnKeyPressEventHandler pValue);
+	public virtual extern void add_OnKeyPress(IReportControlPanelEvents_OnKeyPressEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnKeyPress(IReportControlPanelEvents_OnKeyPressEventHandler pValue);
+	public virtual extern void remove_OnKeyPress(IReportControlPanelEvents_OnKeyPressEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnKeyUp(IReportControlPanelEvents_OnKeyUpEventHandler pValue);
+	public virtual extern void add_OnKeyUp(IReportControlPanelEvents_OnKeyUpEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnKeyUp(IReportControlPanelEvents_OnKeyUpEventHandler pValue);
+	public virtual extern void remove_OnKeyUp(IReportControlPanelEvents_OnKeyUpEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnMouseWheel(IReportControlPanelEvents_OnMouseWheelEventHandler pValue);
+	public virtual extern void add_OnMouseWheel(IReportControlPanelEvents_OnMouseWheelEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnMouseWheel(IReportControlPanelEvents_OnMouseWheelEventHandler pValue);
+	public virtual extern void remove_OnMouseWheel(IReportControlPanelEvents_OnMouseWheelEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnClick(IReportControlPanelEvents_OnClickEventHandler pValue);
+	public virtual extern void add_OnClick(IReportControlPanelEvents_OnClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnClick(IReportControlPanelEvents_OnClickEventHandler pValue);
+	public virtual extern void remove_OnClick(IReportControlPanelEvents_OnClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnDblClick(IReportControlPanelEvents_OnDblClickEventHandler pValue);
+	public virtual extern void add_OnDblClick(IReportControlPanelEvents_OnDblClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnDblClick(IReportControlPanelEvents_OnDblClickEventHandler pValue);
+	public virtual extern void remove_OnDblClick(IReportControlPanelEvents_OnDblClickEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnMouseDown(IReportControlPanelEvents_OnMouseDownEventHandler pValue);
+	public virtual extern void add_OnMouseDown(IReportControlPanelEvents_OnMouseDownEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnMouseDown(IReportControlPanelEvents_OnMouseDownEventHandler pValue);
+	public virtual extern void remove_OnMouseDown(IReportControlPanelEvents_OnMouseDownEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnMouseUp(IReportControlPanelEvents_OnMouseUpEventHandler pValue);
+	public virtual extern void add_OnMouseUp(IReportControlPanelEvents_OnMouseUpEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnMouseUp(IReportControlPanelEvents_OnMouseUpEventHandler pValue);
+	public virtual extern void remove_OnMouseUp(IReportControlPanelEvents_OnMouseUpEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnMouseMove(IReportControlPanelEvents_OnMouseMoveEventHandler pValue);
+	public virtual extern void add_OnMouseMove(IReportControlPanelEvents_OnMouseMoveEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnMouseMove(IReportControlPanelEvents_OnMouseMoveEventHandler pValue);
+	public virtual extern void remove_OnMouseMove(IReportControlPanelEvents_OnMouseMoveEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnDragDrop(IReportControlPanelEvents_OnDragDropEventHandler pValue);
+	public virtual extern void add_OnDragDrop(IReportControlPanelEvents_OnDragDropEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnDragDrop(IReportControlPanelEvents_OnDragDropEventHandler pValue);
+	public virtual extern void remove_OnDragDrop(IReportControlPanelEvents_OnDragDropEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnDragEnter(IReportControlPanelEvents_OnDragEnterEventHandler pValue);
+	public virtual extern void add_OnDragEnter(IReportControlPanelEvents_OnDragEnterEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnDragEnter(IReportControlPanelEvents_OnDragEnterEventHandler pValue);
+	public virtual extern void remove_OnDragEnter(IReportControlPanelEvents_OnDragEnterEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnDragLeave(IReportControlPanelEvents_OnDragLeaveEventHandler pValue);
+	public virtual extern void add_OnDragLeave(IReportControlPanelEvents_OnDragLeaveEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnDragLeave(IReportControlPanelEvents_OnDragLeaveEventHandler pValue);
+	public virtual extern void remove_OnDragLeave(IReportControlPanelEvents_OnDragLeaveEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnDragOver(IReportControlPanelEvents_OnDragOverEventHandler pValue);
+	public virtual extern void add_OnDragOver(IReportControlPanelEvents_OnDragOverEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnDragOver(IReportControlPanelEvents_OnDragOverEventHandler pValue);
+	public virtual extern void remove_OnDragOver(IReportControlPanelEvents_OnDragOverEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnBeginDrag(IReportControlPanelEvents_OnBeginDragEventHandler pValue);
+	public virtual extern void add_OnBeginDrag(IReportControlPanelEvents_OnBeginDragEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnBeginDrag(IReportControlPanelEvents_OnBeginDragEventHandler pValue);
+	public virtual extern void remove_OnBeginDrag(IReportControlPanelEvents_OnBeginDragEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void add_OnKeyPreview(IReportControlPanelEvents_OnKeyPreviewEventHandler pValue);
+	public virtual extern void add_OnKeyPreview(IReportControlPanelEvents_OnKeyPreviewEventHandler handler);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	public virtual extern void remove_OnKeyPreview(IReportControlPanelEvents_OnKeyPreviewEventHandler pValue);
+	public virtual extern void remove_OnKeyPreview(IReportControlPanelEvents_OnKeyPreviewEventHandler handler);
 }
