@@ -70,7 +70,7 @@ namespace Dorlalix.P5.Interop.Report
         /// Write-only setter with no matching get_Transparent on this class.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
-        public virtual extern void set_Transparent([In] bool A_1);
+        public virtual extern void set_Transparent([In] bool Result);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void OnDelete();
         /// <summary>
@@ -134,7 +134,7 @@ namespace Dorlalix.P5.Interop.Report
         /// It is also restricted from late-bound use.
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
-        public virtual extern void set_NeedDraw([In] bool A_1);
+        public virtual extern void set_NeedDraw([In] bool Result);
         [return: ComAliasName("Dorlalix.P5.Interop.Chart.ChartOrientation")]
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern ChartOrientation get_Orientation();
@@ -475,6 +475,6 @@ namespace Dorlalix.P5.Interop.Report
         /// read back.
         /// </summary>
         [SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void set_ChartReporterCallback([In, MarshalAs(UnmanagedType.Interface)] IChartReporterCallback A_1);
+        public virtual extern void set_ChartReporterCallback([In, MarshalAs(UnmanagedType.Interface)] IChartReporterCallback Result);
     }
 }

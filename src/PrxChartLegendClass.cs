@@ -192,7 +192,7 @@ public class PrxChartLegendClass : IPrxChartLegend, PrxChartLegend, Dorlalix.P5.
   /// </summary>
   [MethodImpl(MethodImplOptions.InternalCall)]
   [SpecialName]
-  public extern virtual void set_Transparent([In] bool A_1);
+  public extern virtual void set_Transparent([In] bool Result);
 
   [MethodImpl(MethodImplOptions.InternalCall)]
   public extern virtual void OnDelete();
@@ -270,7 +270,7 @@ public class PrxChartLegendClass : IPrxChartLegend, PrxChartLegend, Dorlalix.P5.
   [MethodImpl(MethodImplOptions.InternalCall)]
   [SpecialName]
   [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
-  public extern virtual void set_NeedDraw([In] bool A_1);
+  public extern virtual void set_NeedDraw([In] bool Result);
 
   /// <summary>
   /// This explicit implementation is reachable only through an IChartExternLegend reference. A call

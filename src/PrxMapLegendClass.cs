@@ -39,7 +39,7 @@ namespace Dorlalix.P5.Interop.Report {
         /// Only a setter exists here. Transparent cannot be read back through this class.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void set_Transparent([System.Runtime.InteropServices.In()] bool A_1);
+        public virtual extern void set_Transparent([System.Runtime.InteropServices.In()] bool Result);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void OnDelete();
@@ -116,7 +116,7 @@ namespace Dorlalix.P5.Interop.Report {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
-        public virtual extern void set_NeedDraw([System.Runtime.InteropServices.In()] bool A_1);
+        public virtual extern void set_NeedDraw([System.Runtime.InteropServices.In()] bool Result);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]

@@ -45,7 +45,7 @@ namespace Dorlalix.P5.Interop.Report {
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
-    public virtual extern void set_Transparent([In] bool A_1);
+    public virtual extern void set_Transparent([In] bool Result);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void OnDelete();
@@ -129,7 +129,7 @@ namespace Dorlalix.P5.Interop.Report {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [SpecialName]
-    public virtual extern void set_NeedDraw([In] bool A_1);
+    public virtual extern void set_NeedDraw([In] bool Result);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]

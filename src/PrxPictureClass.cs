@@ -33,7 +33,7 @@ namespace Dorlalix.P5.Interop.Report
 		/// value cannot be read back here.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
-		public virtual extern void set_Transparent([In] bool A_1);
+		public virtual extern void set_Transparent([In] bool Result);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void OnDelete();
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -88,6 +88,6 @@ namespace Dorlalix.P5.Interop.Report
 		/// Write-only and marked as a hidden type library function (flag 1).
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted)]
-		public virtual extern void set_NeedDraw([In] bool A_1);
+		public virtual extern void set_NeedDraw([In] bool Result);
 	}
 }

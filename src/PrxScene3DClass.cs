@@ -33,7 +33,7 @@ public class PrxScene3DClass : IPrxScene3D, PrxScene3D, Dorlalix.P5.Interop.Tab.
     /// class.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-    public virtual extern void set_Transparent([In] bool A_1);
+    public virtual extern void set_Transparent([In] bool Result);
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void OnDelete();
     /// <summary>
@@ -88,7 +88,7 @@ public class PrxScene3DClass : IPrxScene3D, PrxScene3D, Dorlalix.P5.Interop.Tab.
     /// Write-only and restricted in the type library.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted)]
-    public virtual extern void set_NeedDraw([In] bool A_1);
+    public virtual extern void set_NeedDraw([In] bool Result);
     [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern Dorlalix.P5.Interop.Chart.IScene3DView get_SceneView();

@@ -52,7 +52,7 @@ namespace Dorlalix.P5.Interop.Report
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        public virtual extern void set_Transparent([In] bool A_1);
+        public virtual extern void set_Transparent([In] bool Result);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void OnDelete();
         /// <summary>
@@ -122,7 +122,7 @@ namespace Dorlalix.P5.Interop.Report
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [SpecialName]
-        public virtual extern void set_NeedDraw([In] bool A_1);
+        public virtual extern void set_NeedDraw([In] bool Result);
         /// <summary>
         /// BeginUpdate and EndUpdate are separate calls, so each BeginUpdate should be matched by
         /// an EndUpdate, including on exception paths.
