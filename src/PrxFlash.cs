@@ -12,7 +12,7 @@ namespace Dorlalix.P5.Interop
 {
 	namespace Report
 	{
-		#region enums Start
+		#region enums
 
         /// <summary>
         /// Values are positional, starting at zero, because the native side matches them by
@@ -28,8 +28,8 @@ namespace Dorlalix.P5.Interop
 			pfecCustom
 		} ;
 
-        #endregion enums End
-        #region regions Start
+        #endregion enums
+        #region coclass
 
         /// <summary>
         /// Runtime-callable wrapper for a native coclass. The methods have no managed bodies, so
@@ -139,6 +139,6 @@ namespace Dorlalix.P5.Interop
             #endregion Functions
 		}
 
-        #endregion regions End
+        #endregion coclass
     }
 }

@@ -12,7 +12,7 @@ namespace Dorlalix.P5.Interop
 {
 	namespace Report
 	{
-		#region enums Start
+		#region enums
 
         /// <summary>
         /// Ordinals start at zero and are matched by the native side, so reordering members changes
@@ -53,8 +53,8 @@ namespace Dorlalix.P5.Interop
 			pmaTerritoryInfo
 		} ;
 
-        #endregion enums End
-        #region regions Start
+        #endregion enums
+        #region coclass
 
         /// <summary>
         /// COM wrapper with no managed bodies. Member order and signatures must match the native
@@ -158,6 +158,6 @@ namespace Dorlalix.P5.Interop
             
             #endregion Functions
         }
-        #endregion regions End
+        #endregion coclass
     }
 }
